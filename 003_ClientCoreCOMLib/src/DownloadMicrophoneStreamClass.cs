@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ClientCoreCOMLib
+{
+    /// <summary>
+    /// FCanCreate lets this class be instantiated directly, unlike the hidden stream classes.
+    /// </summary>
+    [ComImport]
+    [Guid("56C48EF5-A4C1-4F14-985C-A653D555498B")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("ClientCoreCOMLib._IStream_Events\0ClientCoreCOMLib._IProgressEvents\0\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class DownloadMicrophoneStreamClass : IDownloadMicrophoneStream, DownloadMicrophoneStream, _IStream_Events_Event, ISignature, IProgress, IControlSession, IStreamStatistics, ITag, _IProgressEvents_Event
+    {
+        [DispId(800)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void stop();
+
+        [DispId(801)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void close();
+
+        [DispId(807)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void finalize();
+
+        /// <summary>
+        /// Downloads audio between begin and end.
+        /// </summary>
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void download([In] DateTime begin, [In] DateTime end);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void cancel([In] bool removePartialData);
+
+        /// <summary>
+        /// Audio has no picture size or monochrome option, so only quality, range, paused and
+        /// signing are passed.
+        /// </summary>
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void downloadEx([In, ComAliasName("ClientCoreCOMLib.StreamQuality")] StreamQuality StreamQuality, [In] DateTime begin, [In] DateTime end, [In] bool paused, [In] bool signed_);
+    }
+}

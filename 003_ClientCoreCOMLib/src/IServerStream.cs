@@ -1,0 +1,26 @@
+namespace ClientCoreCOMLib {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    /// Adds lifecycle methods with DispIds from 800 on, likely to avoid clashing with IStream_
+    /// members.
+    /// </summary>
+    [Guid("A1C37D5A-0EED-4006-B246-D289942F6DB3")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface IServerStream : IStream_ {
+        
+        [DispId(800)]
+        void stop();
+        
+        [DispId(801)]
+        void close();
+        
+        [DispId(807)]
+        void finalize();
+    }
+}

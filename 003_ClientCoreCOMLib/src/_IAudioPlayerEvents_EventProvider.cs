@@ -1,0 +1,39 @@
+using System;
+namespace ClientCoreCOMLib
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    internal sealed partial class _IAudioPlayerEvents_EventProvider : _IAudioPlayerEvents_Event, global::System.IDisposable
+    {
+        /// <summary>
+        /// Connects managed code to the audio player's event connection point. The container is
+        /// held through a weak reference, so this provider does not keep the native object alive.
+        /// </summary>
+        private global::System.WeakReference m_wkConnectionPointContainer;
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private void Init()
+        {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+            global::System.Guid tmp = new global::System.Guid(new byte[] { 51, 56, 143, 183, 219, 45, 211, 74, 138, 251, 39, 36, 112, 232, 225, 240 });
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            m_ConnectionPoint = pCP;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        /// <summary>
+        /// The cast throws InvalidCastException for an object that is not a connection point
+        /// container, so the error appears at construction.
+        /// </summary>
+        public _IAudioPlayerEvents_EventProvider(object connectionPointContainer)
+        {
+            m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public void Dispose()
+        {
+             this.Finalize();
+             global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

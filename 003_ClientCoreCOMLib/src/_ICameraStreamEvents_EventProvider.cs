@@ -1,0 +1,202 @@
+namespace ClientCoreCOMLib {
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+    // <summary>
+    //  Connects the camera frame event handlers of its clients to the
+    //  connection point of a COM object.
+    // </summary>
+    internal sealed partial class _ICameraStreamEvents_EventProvider : _ICameraStreamEvents_Event, IDisposable {
+        /// <summary>
+        /// Weak, so subscribing to frames does not keep the COM object alive. Init needs it alive.
+        /// </summary>
+        private WeakReference m_wkConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        //Constructor. Keeps a weak reference to the connection point container
+        //   this event provider should callback.
+        public _ICameraStreamEvents_EventProvider(
+                Object aTarget) {
+            // A COM object without IConnectionPointContainer makes this cast throw here. Target
+            // becomes null as soon as the object is collectable.
+            m_wkConnectionPointContainer = new WeakReference(
+                    (IConnectionPointContainer) aTarget,
+                    false);
+        }
+
+        // Initializes this for use.
+        private void Init() {
+            // A collected container leaves Target null, and the FindConnectionPoint call throws
+            // NullReferenceException. A failed lookup throws before either field is set.
+            IConnectionPoint connectionPoint = null;
+            // {AADACCC2-F516-4C3A-9213-3C4912C9BA4E}
+            Guid eventsGuid = new Guid(
+                    0xaadaccc2,
+                    0xf516,
+                    0x4c3a,
+                    0x92,
+                    0x13,
+                    0x3c,
+                    0x49,
+                    0x12,
+                    0xc9,
+                    0xba,
+                    0x4e);
+            ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// One sink helper and Advise cookie per handler. A handler added twice is called twice per
+        /// frame and needs two removes.
+        /// </summary>
+        public event _ICameraStreamEvents_frameReceivedEventHandler frameReceived {
+            add {
+                lock (this) {
+                    if (m_ConnectionPoint == null) {
+                        Init();
+                    }
+                    _ICameraStreamEvents_SinkHelper helper = new _ICameraStreamEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_frameReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove {
+                lock (this) {
+                    if (m_aEventSinkHelpers != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < count; i++) {
+                            _ICameraStreamEvents_SinkHelper helper = (_ICameraStreamEvents_SinkHelper) m_aEventSinkHelpers[i];
+                            if (helper.m_frameReceivedDelegate != null && helper.m_frameReceivedDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // count is the size before RemoveAt, so 1 means the list is now
+                                // empty. Releasing here lets the next add run Init afresh.
+                                if (count <= 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// SuppressFinalize after Finalize keeps the GC from running that work again.
+        /// </summary>
+        public void Dispose() {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    // <summary>
+    //  Connects the GPS frame event handlers of its clients to the
+    //  connection point of a COM object.
+    // </summary>
+    internal sealed partial class _IGPSStreamEvents_EventProvider : _IGPSStreamEvents_Event, IDisposable {
+        /// <summary>
+        /// Weak, so subscribing to GPS frames does not keep the COM object alive.
+        /// </summary>
+        private WeakReference m_wkConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        //Constructor. Keeps a weak reference to the connection point container
+        //   this event provider should callback.
+        public _IGPSStreamEvents_EventProvider(
+                Object aTarget) {
+            m_wkConnectionPointContainer = new WeakReference(
+                    (IConnectionPointContainer) aTarget,
+                    false);
+        }
+
+        // Initializes this for use.
+        private void Init() {
+            // The container must still be alive. Both fields stay unchanged if FindConnectionPoint
+            // throws.
+            IConnectionPoint connectionPoint = null;
+            // {C1BECE27-D0B5-45BC-8358-0D9629D17072}
+            Guid eventsGuid = new Guid(
+                    0xc1bece27,
+                    0xd0b5,
+                    0x45bc,
+                    0x83,
+                    0x58,
+                    0x0d,
+                    0x96,
+                    0x29,
+                    0xd1,
+                    0x70,
+                    0x72);
+            ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Shares its name with the camera event, but this provider has its own connection point,
+        /// helper list and lock.
+        /// </summary>
+        public event _IGPSStreamEvents_frameReceivedEventHandler frameReceived {
+            add {
+                lock (this) {
+                    if (m_ConnectionPoint == null) {
+                        Init();
+                    }
+                    _IGPSStreamEvents_SinkHelper helper = new _IGPSStreamEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
+                    helper.m_frameReceivedDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
+                }
+            }
+            remove {
+                lock (this) {
+                    if (m_aEventSinkHelpers != null) {
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < count; i++) {
+                            _IGPSStreamEvents_SinkHelper helper = (_IGPSStreamEvents_SinkHelper) m_aEventSinkHelpers[i];
+                            if (helper.m_frameReceivedDelegate != null && helper.m_frameReceivedDelegate.Equals(value)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                // The last handler was just removed. The connection point is
+                                // released and the fields are nulled, so the next add reconnects.
+                                if (count <= 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// SuppressFinalize after Finalize keeps the GC from running that work again.
+        /// </summary>
+        public void Dispose() {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+namespace ClientCoreCOMLib
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    internal sealed partial class _IDownloadGroupEvents_EventProvider : _IDownloadGroupEvents_Event, global::System.IDisposable
+    {
+        /// <summary>
+        /// Routes download group stop notifications to managed delegates. The container is held
+        /// weakly, so this provider does not keep the native object alive.
+        /// </summary>
+        private global::System.WeakReference m_wkConnectionPointContainer;
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        /// <summary>
+        /// Runs on the first subscription and again after the last one was removed. If the
+        /// container has been collected, Target is null and the lookup throws.
+        /// </summary>
+        private void Init()
+        {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+            global::System.Guid tmp = new global::System.Guid(new byte[] { 47, 185, 78, 218, 14, 241, 6, 66, 151, 123, 195, 145, 137, 127, 173, 30 });
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            m_ConnectionPoint = pCP;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        public void add_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
+        {
+            _IDownloadGroupEvents_SinkHelper _SinkHelper = null;
+            int adviseCookie = 0;
+            // Add and remove lock this instance, so the sink list and the connection point change
+            // together.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                {
+                    Init();
+                }
+                _SinkHelper = new _IDownloadGroupEvents_SinkHelper();
+                // Each handler gets its own sink and cookie. If Advise throws, the sink is not
+                // added to the list.
+                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
+                _SinkHelper.m_dwCookie = adviseCookie;
+                _SinkHelper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(_SinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
+        {
+            _IDownloadGroupEvents_SinkHelper _SinkHelper;
+
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+
+                    for (int i = 0; i < count; i++)
+                    {
+                        _SinkHelper = (_IDownloadGroupEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        // Only the first matching sink is removed, so a handler added twice needs
+                        // two removals. If nothing matches, or the list is null, nothing changes.
+                        if (null != _SinkHelper.m_stoppedDelegate && _SinkHelper.m_stoppedDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+
+                            // count was read before RemoveAt, so 1 means the list is now empty.
+                            // The connection point is released, and the next add runs Init again.
+                            if (count <= 1)
+                            {
+                                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _IDownloadGroupEvents_EventProvider(object connectionPointContainer)
+        {
+            m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public void Dispose()
+        {
+             this.Finalize();
+             global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace ClientCoreCOMLib
+{
+
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Diagnostics.CodeAnalysis;
+
+
+    [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
+    internal sealed partial class _IReconnectorEvents_EventProvider : _IReconnectorEvents_Event, IDisposable
+    {
+        /// <summary>
+        /// Weak so the provider never keeps the native container alive; Init reads Target and needs
+        /// the container still reachable.
+        /// </summary>
+        private System.WeakReference m_wkConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Method used to acquire the IConnectionPoint.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            // Interface id of the reconnector event interface looked up on the container.
+            System.Guid tmpIID = new System.Guid(new byte[] { 33, 87, 76, 33, 221, 50, 197, 72, 165, 197, 46, 236, 75, 12, 151, 230 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public _IReconnectorEvents_EventProvider(object container)
+        {
+            // The cast runs here, so a container without IConnectionPointContainer fails at
+            // construction rather than at first use.
+            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
+        }
+
+        public void Dispose()
+        {
+            // Runs the finalizer by reflection, then suppresses it so it does not run twice.
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

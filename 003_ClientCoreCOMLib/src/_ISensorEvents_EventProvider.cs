@@ -1,0 +1,47 @@
+namespace ClientCoreCOMLib
+{
+
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Diagnostics.CodeAnalysis;
+
+
+    [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
+    internal sealed partial class _ISensorEvents_EventProvider : _ISensorEvents_Event, IDisposable
+    {
+        /// <summary>
+        /// Weak reference so the native container's lifetime is not extended; Init needs it still
+        /// reachable through Target.
+        /// </summary>
+        private System.WeakReference m_wkConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        // Method used to acquire the IConnectionPoint.
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            // Interface id of the sensor event interface whose connection point is requested.
+            System.Guid tmpIID = new System.Guid(new byte[] { 250, 62, 125, 40, 236, 186, 226, 66, 129, 222, 234, 179, 57, 49, 99, 52 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public _ISensorEvents_EventProvider(object container)
+        {
+            // Casting here makes a container lacking IConnectionPointContainer fail at
+            // construction, not at first subscription.
+            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
+        }
+
+        public void Dispose()
+        {
+            // Calls the finalizer by reflection, and SuppressFinalize stops the garbage collector
+            // from calling it again.
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

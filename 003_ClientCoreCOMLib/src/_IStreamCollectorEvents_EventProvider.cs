@@ -1,0 +1,176 @@
+using System;
+namespace ClientCoreCOMLib
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    internal sealed partial class _IStreamCollectorEvents_EventProvider : _IStreamCollectorEvents_Event, global::System.IDisposable
+    {
+        /// <summary>
+        /// Routes stream collector failed and stopped notifications to managed delegates. Both
+        /// events share one connection point and one sink list. The container is held weakly, so
+        /// this provider does not keep the native object alive.
+        /// </summary>
+        private global::System.WeakReference m_wkConnectionPointContainer;
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        /// <summary>
+        /// Runs on the first subscription to either event, and again after the shared list has been
+        /// emptied. If the container has been collected, Target is null and the lookup throws.
+        /// </summary>
+        private void Init()
+        {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+            global::System.Guid tmp = new global::System.Guid(new byte[] { 210, 211, 190, 43, 47, 12, 221, 77, 189, 209, 93, 190, 3, 169, 194, 178 });
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            m_ConnectionPoint = pCP;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+
+        public void add_failed(_IStreamCollectorEvents_failedEventHandler handler)
+        {
+            _IStreamCollectorEvents_SinkHelper _SinkHelper = null;
+            int adviseCookie = 0;
+            // Add and remove for both events lock this instance, so the shared list and the
+            // connection point change together.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                {
+                    Init();
+                }
+                _SinkHelper = new _IStreamCollectorEvents_SinkHelper();
+                // Each handler gets its own sink and cookie, and only the delegate field for its
+                // own event is set. If Advise throws, the sink is not added to the list.
+                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
+                _SinkHelper.m_dwCookie = adviseCookie;
+                _SinkHelper.m_failedDelegate = handler;
+                m_aEventSinkHelpers.Add(_SinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_failed(_IStreamCollectorEvents_failedEventHandler handler)
+        {
+            _IStreamCollectorEvents_SinkHelper _SinkHelper;
+
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+
+                    for (int i = 0; i < count; i++)
+                    {
+                        _SinkHelper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        // The non-null check skips sinks that were created by add_stopped. Only
+                        // the first match is removed, so a handler added twice needs two removals.
+                        // If nothing matches, or the list is null, nothing changes.
+                        if (null != _SinkHelper.m_failedDelegate && _SinkHelper.m_failedDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+
+                            // count includes sinks for both events. For example, with one failed
+                            // sink and one stopped sink, count is 2, so removing the failed
+                            // handler keeps the connection point alive for the stopped handler.
+                            if (count <= 1)
+                            {
+                                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
+        {
+            _IStreamCollectorEvents_SinkHelper _SinkHelper = null;
+            int adviseCookie = 0;
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null == m_ConnectionPoint)
+                {
+                    Init();
+                }
+                _SinkHelper = new _IStreamCollectorEvents_SinkHelper();
+                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
+                _SinkHelper.m_dwCookie = adviseCookie;
+                _SinkHelper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(_SinkHelper);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
+        {
+            _IStreamCollectorEvents_SinkHelper _SinkHelper;
+
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_aEventSinkHelpers)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+
+                    for (int i = 0; i < count; i++)
+                    {
+                        _SinkHelper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+
+                        // Uses the same matching rule as remove_failed. Sinks created by
+                        // add_failed have a null stopped delegate and are skipped.
+                        if (null != _SinkHelper.m_stoppedDelegate && _SinkHelper.m_stoppedDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+
+                            // The connection point is released only when no failed or stopped sink
+                            // remains. The next add for either event then runs Init again.
+                            if (count <= 1)
+                            {
+                                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _IStreamCollectorEvents_EventProvider(object connectionPointContainer)
+        {
+            m_wkConnectionPointContainer = new global::System.WeakReference((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public void Dispose()
+        {
+             this.Finalize();
+             global::System.GC.SuppressFinalize(this);
+        }
+    }
+}
