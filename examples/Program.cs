@@ -1,6 +1,8 @@
 // The libraries' start: handlers added through the event interfaces get the calls that a stand-in
 // for the native components (stubs/) raises, as the player would raise them.
 using System;
+using AxWindow = AxSVVideoPlayerLib.AxWindow;
+using AxWindowEventMulticaster = AxSVVideoPlayerLib.AxWindowEventMulticaster;
 using Stubs;
 using SVVideoPlayerLib;
 
@@ -33,6 +35,30 @@ static class Program
             Console.WriteLine("click handler removed, raising a click at (50, 60): no handler should print");
             window.Raise<_IWindowEvents>("clicked", null, 50, 60, (MouseButton)1, 0);
             Console.WriteLine($"sinks still advised on the window: {window.Sinks<_IWindowEvents>()} (key down)");
+        }
+
+        // The Windows Forms control: its multicaster is called as the player's connection point would call it.
+        using (var control = new AxWindow())
+        {
+            control.clicked += (sender, e) => Console.WriteLine($"AxWindow clicked at ({e.x}, {e.y}), button {(int)e.button}, keys {e.keys}");
+            control.keyDownEvent += (sender, e) => Console.WriteLine($"AxWindow key down: key {e.virtualKey}, mask {e.mask}");
+            control.dragOverEvent += (sender, e) =>
+            {
+                Console.WriteLine($"AxWindow drag over at ({e.x}, {e.y}), effect {e.effect}: setting 2");
+                e.effect = 2;
+            };
+            control.dropped += (sender, e) =>
+            {
+                Console.WriteLine($"AxWindow dropped {e.sourceObj} at ({e.x}, {e.y}), effect {e.effect}: setting 1");
+                e.effect = 1;
+            };
+            var player = new AxWindowEventMulticaster(control);
+            player.clicked(null, 5, 6, (MouseButton)1, 0);
+            player.keyDown(null, 13, 0);
+            int overEffect = 0, dropEffect = 0;
+            player.dragOver(null, 0, 7, 8, ref overEffect);
+            player.dropped(null, "clip.avi", 0, 9, 10, ref dropEffect);
+            Console.WriteLine($"the player got back effects {overEffect} (drag over) and {dropEffect} (drop)");
         }
     }
 }

@@ -11,6 +11,7 @@ runner=$(dotnet msbuild tests/Tests.csproj -nologo -getProperty:NuGetPackageRoot
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow | tee /tmp/xunit-output.txt
 status=${PIPESTATUS[0]}
 totals=$(grep -E 'Total: [0-9]+' /tmp/xunit-output.txt | tail -n 1)
+[ -n "$totals" ] || { echo "0 passed, 1 failed"; exit 1; }
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$totals")
 failed=$(( $(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$totals") + $(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$totals") ))
 skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$totals")
