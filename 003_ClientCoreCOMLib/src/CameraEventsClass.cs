@@ -70,5 +70,7 @@ namespace ClientCoreCOMLib
 
         [DispId(23)]
         public virtual extern void stop();
+
+        public virtual extern event _ICameraEvents_snapshotReceivedEventHandler snapshotReceived;
     }
 }

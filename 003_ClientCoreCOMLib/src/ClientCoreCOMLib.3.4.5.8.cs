@@ -108,10 +108,6 @@ namespace ClientCoreCOMLib
     }
 
 
-    public delegate void _IServiceEvents_unboundEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IService service);
-
-    public delegate void _IServiceEvents_reboundEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IService service);
-
     /// <summary>
     /// Forwards the unbound and rebound notices for a single service to managed delegates. As with
     /// the server sink, a missing delegate means the notice is ignored.
@@ -195,22 +191,6 @@ namespace ClientCoreCOMLib
         }
     }
 
-
-    public delegate void _IStream_Events_startedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
-
-    public delegate void _IStream_Events_stoppedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
-
-    public delegate void _IStream_Events_failedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream, ErrorCode errorCode);
-
-    public delegate void _IStream_Events_unboundEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
-
-    public delegate void _IStream_Events_reboundEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
-
-    public delegate void _IStream_Events_changedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream, ErrorCode errorCode);
-
-    public delegate void _IStream_Events_dataStartedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
-
-    public delegate void _IStream_Events_dataStoppedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream_ stream);
 
     /// <summary>
     /// Stream lifecycle sink. The eight notices each map to their own delegate field, and each one

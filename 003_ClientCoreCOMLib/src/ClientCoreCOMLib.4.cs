@@ -111,6 +111,15 @@ namespace ClientCoreCOMLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
     
     
@@ -162,6 +171,8 @@ namespace ClientCoreCOMLib {
         [DispId(807)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void finalize();
+
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     
     /// <summary>
@@ -194,6 +205,16 @@ namespace ClientCoreCOMLib {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void start([In] int interval);
+
+        public virtual extern event _IReadableStatisticsStreamEvents_receivedEventHandler received;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
     
     /// <summary>
@@ -304,6 +325,17 @@ namespace ClientCoreCOMLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     
     [ComImport()]
@@ -362,6 +394,17 @@ namespace ClientCoreCOMLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     
     [ComImport()]
@@ -421,6 +464,17 @@ namespace ClientCoreCOMLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
     
     /// <summary>
@@ -488,6 +542,17 @@ namespace ClientCoreCOMLib {
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
     
     /// <summary>
@@ -508,5 +573,7 @@ namespace ClientCoreCOMLib {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void setEventSource([In, MarshalAs(UnmanagedType.IDispatch)] object obj);
+
+        public virtual extern event _ICameraEvents_snapshotReceivedEventHandler snapshotReceived;
     }
 }

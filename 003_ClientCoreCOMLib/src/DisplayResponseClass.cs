@@ -21,5 +21,7 @@ namespace ClientCoreCOMLib
 
         [DispId(7)]
         public virtual extern void stopListening();
+
+        public virtual extern event _IDisplayResponseEvents_receivedEventHandler received;
     }
 }

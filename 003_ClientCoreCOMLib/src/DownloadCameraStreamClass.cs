@@ -39,5 +39,15 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(10)]
         public virtual extern void downloadEx([In, ComAliasName("ClientCoreCOMLib.PictureSize")] PictureSize PictureSize, [In, ComAliasName("ClientCoreCOMLib.StreamQuality")] StreamQuality StreamQuality, [In] bool monochrome, [In] DateTime begin, [In] DateTime end, [In] bool paused, [In] bool signed_);
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 }

@@ -33,5 +33,16 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(10)]
         public virtual extern void downloadEx([In, MarshalAs(UnmanagedType.Interface)] IService service, [In] DateTime begin, [In] DateTime end);
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
     }
 }

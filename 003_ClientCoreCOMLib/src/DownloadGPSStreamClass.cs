@@ -48,5 +48,16 @@ namespace ClientCoreCOMLib
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void f();
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
     }
 }

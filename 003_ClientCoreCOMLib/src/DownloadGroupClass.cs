@@ -24,5 +24,7 @@ namespace ClientCoreCOMLib
 
         [DispId(3)]
         public virtual extern void cancel([In] bool removePartialData);
+
+        public virtual extern event _IDownloadGroupEvents_stoppedEventHandler stopped;
     }
 }

@@ -27,5 +27,15 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(1)]
         public virtual extern void start([In] int interval);
+
+        public virtual extern event _IEncodedStatisticsStreamEvents_receivedEventHandler received;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 }

@@ -36,5 +36,9 @@ namespace ClientCoreCOMLib
         /// </summary>
         [DispId(5)]
         public virtual extern int requestRecent([In, MarshalAs(UnmanagedType.Interface)] IService service, [In] uint maxEvents, [In, ComAliasName("ClientCoreCOMLib.EventType")] EventType EventType);
+
+        public virtual extern event _IEventCacheEvents_responseEventHandler response;
+        public virtual extern event _IEventCacheEvents_eventsReceivedEventHandler eventsReceived;
+        public virtual extern event _IEventCacheEvents_eventsUpdatedEventHandler eventsUpdated;
     }
 }

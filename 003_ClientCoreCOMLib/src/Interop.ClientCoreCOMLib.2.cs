@@ -64,6 +64,16 @@ namespace ClientCoreCOMLib
         extern void IPlaybackControl.stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     [ComImport, Guid("12076CEE-F368-4F58-8DDA-F3C5FB7CC661"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -124,6 +134,9 @@ namespace ClientCoreCOMLib
         public virtual extern void start();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         public virtual extern void stop();
+
+        public virtual extern event _IGatewayDiscoveryEvents_addedEventHandler added;
+        public virtual extern event _IGatewayDiscoveryEvents_removedEventHandler removed;
     }
 
     public enum GeofencingMode

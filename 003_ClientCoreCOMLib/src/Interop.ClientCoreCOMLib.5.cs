@@ -305,6 +305,17 @@ namespace ClientCoreCOMLib
     extern void IPlaybackControl.stop();
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void skipBuffer();
+
+    public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
+    public virtual extern event _IStream_Events_startedEventHandler started;
+    public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+    public virtual extern event _IStream_Events_failedEventHandler failed;
+    public virtual extern event _IStream_Events_unboundEventHandler unbound;
+    public virtual extern event _IStream_Events_reboundEventHandler rebound;
+    public virtual extern event _IStream_Events_changedEventHandler changed;
+    public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+    public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+    public virtual extern event _IProgressEvents_progressEventHandler progress;
   }
 
   /// <summary>
@@ -365,6 +376,17 @@ namespace ClientCoreCOMLib
     extern void IPlaybackControl.stop();
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void skipBuffer();
+
+    public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
+    public virtual extern event _IStream_Events_startedEventHandler started;
+    public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+    public virtual extern event _IStream_Events_failedEventHandler failed;
+    public virtual extern event _IStream_Events_unboundEventHandler unbound;
+    public virtual extern event _IStream_Events_reboundEventHandler rebound;
+    public virtual extern event _IStream_Events_changedEventHandler changed;
+    public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+    public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+    public virtual extern event _IProgressEvents_progressEventHandler progress;
   }
 
   /// <summary>
@@ -432,5 +454,16 @@ namespace ClientCoreCOMLib
     extern void IPlaybackControl.stop();
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void skipBuffer();
+
+    public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
+    public virtual extern event _IStream_Events_startedEventHandler started;
+    public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+    public virtual extern event _IStream_Events_failedEventHandler failed;
+    public virtual extern event _IStream_Events_unboundEventHandler unbound;
+    public virtual extern event _IStream_Events_reboundEventHandler rebound;
+    public virtual extern event _IStream_Events_changedEventHandler changed;
+    public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+    public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
+    public virtual extern event _IProgressEvents_progressEventHandler progress;
   }
 }

@@ -16,6 +16,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
   }
   /// <summary>
   /// Same sink pattern as the camera sink, bound to the encoded statistics event interface.
@@ -29,6 +31,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IEncodedStatisticsStreamEvents_receivedEventHandler received;
   }
   /// <summary>
   /// Same sink pattern, bound to the eventer stream event interface. The attribute order differs
@@ -43,6 +47,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
   }
   /// <summary>
   /// Same sink pattern, bound to the GPS stream event interface.
@@ -56,6 +62,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
   }
   /// <summary>
   /// Same sink pattern, bound to the microphone stream event interface.
@@ -69,6 +77,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
   }
   /// <summary>
   /// Same sink pattern, bound to the progress event interface.
@@ -82,6 +92,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IProgressEvents_progressEventHandler progress;
   }
   /// <summary>
   /// Same sink pattern, bound to the readable statistics event interface.
@@ -95,6 +107,8 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IReadableStatisticsStreamEvents_receivedEventHandler received;
   }
   /// <summary>
   /// Same sink pattern, bound to the sensor event interface.
@@ -121,6 +135,9 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+    public virtual extern event _IServiceEvents_reboundEventHandler rebound;
   }
   /// <summary>
   /// Same sink pattern. Note the event interface name carries a trailing underscore, and the string
@@ -135,6 +152,15 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(1)]
     public virtual extern void setEventSource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object obj);
+
+    public virtual extern event _IStream_Events_startedEventHandler started;
+    public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+    public virtual extern event _IStream_Events_failedEventHandler failed;
+    public virtual extern event _IStream_Events_unboundEventHandler unbound;
+    public virtual extern event _IStream_Events_reboundEventHandler rebound;
+    public virtual extern event _IStream_Events_changedEventHandler changed;
+    public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+    public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
   }
   /// <summary>
   /// This class lacks FCanCreate, so the type library does not mark it as creatable. Instances are
@@ -177,6 +203,9 @@ namespace ClientCoreCOMLib {
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispIdAttribute(107)]
     public virtual extern void clear();
+
+    public virtual extern event _IStreamCollectorEvents_failedEventHandler failed;
+    public virtual extern event _IStreamCollectorEvents_stoppedEventHandler stopped;
   }
   /// <summary>
   /// A file recorder with the same collector shape as the database saver. It also lacks FCanCreate.
@@ -213,6 +242,9 @@ namespace ClientCoreCOMLib {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void clear();
+
+    public virtual extern event _IStreamCollectorEvents_failedEventHandler failed;
+    public virtual extern event _IStreamCollectorEvents_stoppedEventHandler stopped;
   }
   /// <summary>
   /// A stored video loader, not marked creatable. It exposes reload only directly; the remaining
@@ -374,5 +406,8 @@ namespace ClientCoreCOMLib {
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void clear();
+
+    public virtual extern event _IStreamCollectorEvents_failedEventHandler failed;
+    public virtual extern event _IStreamCollectorEvents_stoppedEventHandler stopped;
   }
 }

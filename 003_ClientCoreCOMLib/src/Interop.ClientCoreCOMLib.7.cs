@@ -90,6 +90,17 @@ namespace ClientCoreCOMLib
         extern void IPlaybackControl.stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _ICameraStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     /// <summary>
@@ -141,6 +152,17 @@ namespace ClientCoreCOMLib
         extern void IPlaybackControl.stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IEventerStreamEvents_eventsReceivedEventHandler eventsReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     [ComSourceInterfaces("ClientCoreCOMLib._IGPSStreamEvents\0ClientCoreCOMLib._IProgressEvents\0ClientCoreCOMLib._IStream_Events\0\0"), Guid("1ECB5BAE-6D5C-4C8B-B38D-598033BEAF9E"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -179,6 +201,17 @@ namespace ClientCoreCOMLib
         extern void IPlaybackControl.stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IGPSStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     /// <summary>
@@ -221,6 +254,17 @@ namespace ClientCoreCOMLib
         extern void IPlaybackControl.stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IMicrophoneStreamEvents_frameReceivedEventHandler frameReceived;
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     /// <summary>
@@ -278,6 +322,8 @@ namespace ClientCoreCOMLib
         public virtual extern void stop();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void skipBuffer();
+
+        public virtual extern event _IProgressEvents_progressEventHandler progress;
     }
 
     /// <summary>
@@ -333,6 +379,15 @@ namespace ClientCoreCOMLib
         public virtual extern void close();
         [DispId(0x327), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void finalize();
+
+        public virtual extern event _IStream_Events_startedEventHandler started;
+        public virtual extern event _IStream_Events_stoppedEventHandler stopped;
+        public virtual extern event _IStream_Events_failedEventHandler failed;
+        public virtual extern event _IStream_Events_unboundEventHandler unbound;
+        public virtual extern event _IStream_Events_reboundEventHandler rebound;
+        public virtual extern event _IStream_Events_changedEventHandler changed;
+        public virtual extern event _IStream_Events_dataStartedEventHandler dataStarted;
+        public virtual extern event _IStream_Events_dataStoppedEventHandler dataStopped;
     }
 
     /// <summary>

@@ -47,6 +47,9 @@ namespace ClientCoreCOMLib
         public extern virtual DownloadGPSStream createDownloadStream(
             [In, Optional, MarshalAs(UnmanagedType.Struct)]
                 object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 
     [Guid("51D5BB4C-9F51-4974-B9E9-B31D6C84574C")]
@@ -69,6 +72,9 @@ namespace ClientCoreCOMLib
         public extern virtual LiveMicrophoneStream createStream(
             [In, Optional, MarshalAs(UnmanagedType.Struct)]
                 object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
@@ -152,6 +158,9 @@ namespace ClientCoreCOMLib
                 object begin,
             [In, Optional, MarshalAs(UnmanagedType.Struct)]
                 object end);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -172,6 +181,9 @@ namespace ClientCoreCOMLib
         public extern virtual void activate();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void deactivate();
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 
     [Guid("CCEA9A05-A45C-43B6-8FDC-D7A702139438")]
@@ -338,6 +350,12 @@ namespace ClientCoreCOMLib
         public extern virtual void beginUpdate();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void endUpdate();
+
+        public virtual extern event _IServerEvents_loginRespondedEventHandler loginResponded;
+        public virtual extern event _IServerEvents_streamingServicesRespondedEventHandler streamingServicesResponded;
+        public virtual extern event _IServerEvents_nonstreamingServicesRespondedEventHandler nonstreamingServicesResponded;
+        public virtual extern event _IServerEvents_connectRespondedEventHandler connectResponded;
+        public virtual extern event _IServerEvents_serviceAddedEventHandler serviceAdded;
     }
 
     [ComSourceInterfaces("ClientCoreCOMLib._IServiceEvents\0\0")]
@@ -356,5 +374,8 @@ namespace ClientCoreCOMLib
         public extern virtual LiveSpeakerStream createStream(
             [In, Optional, MarshalAs(UnmanagedType.Struct)]
                 object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -561,4 +561,118 @@ namespace ClientCoreCOMLib {
             GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _IServerEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IServerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _IServerEvents_loginRespondedEventHandler _IServerEvents_Event.loginResponded
+        {
+            add { add_loginResponded(value); }
+            remove { remove_loginResponded(value); }
+        }
+
+        event _IServerEvents_streamingServicesRespondedEventHandler _IServerEvents_Event.streamingServicesResponded
+        {
+            add { add_streamingServicesResponded(value); }
+            remove { remove_streamingServicesResponded(value); }
+        }
+
+        event _IServerEvents_nonstreamingServicesRespondedEventHandler _IServerEvents_Event.nonstreamingServicesResponded
+        {
+            add { add_nonstreamingServicesResponded(value); }
+            remove { remove_nonstreamingServicesResponded(value); }
+        }
+
+        event _IServerEvents_connectRespondedEventHandler _IServerEvents_Event.connectResponded
+        {
+            add { add_connectResponded(value); }
+            remove { remove_connectResponded(value); }
+        }
+
+        event _IServerEvents_serviceAddedEventHandler _IServerEvents_Event.serviceAdded
+        {
+            add { add_serviceAdded(value); }
+            remove { remove_serviceAdded(value); }
+        }
+    }
+
+    internal sealed partial class _IServiceEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IServiceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _IServiceEvents_unboundEventHandler _IServiceEvents_Event.unbound
+        {
+            add { add_unbound(value); }
+            remove { remove_unbound(value); }
+        }
+
+        event _IServiceEvents_reboundEventHandler _IServiceEvents_Event.rebound
+        {
+            add { add_rebound(value); }
+            remove { remove_rebound(value); }
+        }
+    }
+
+    internal sealed partial class _ICameraEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ICameraEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _ICameraEvents_snapshotReceivedEventHandler _ICameraEvents_Event.snapshotReceived
+        {
+            add { add_snapshotReceived(value); }
+            remove { remove_snapshotReceived(value); }
+        }
+    }
 }

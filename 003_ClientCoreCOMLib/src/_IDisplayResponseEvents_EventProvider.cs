@@ -7,7 +7,8 @@ namespace ClientCoreCOMLib
 
 
     // Define delegates corresponding to the _IDisplayResponseEvents interface's methods.
-    internal delegate void _IDisplayResponseEvents_receivedEventHandler([In] ClientCoreCOMLib._IDisplayResponse response);
+    [ComVisible(false)]
+    public delegate void _IDisplayResponseEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] ErrorCode error, [In, MarshalAs(UnmanagedType.Interface)] EmailMessage message);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IDisplayResponseEvents_EventProvider : _IDisplayResponseEvents_Event, IDisposable
@@ -121,6 +122,32 @@ namespace ClientCoreCOMLib
             // collector from running it again.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class _IDisplayResponseEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        ~_IDisplayResponseEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IDisplayResponseEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception) { }
+            }
         }
     }
 }

@@ -105,4 +105,32 @@ namespace ClientCoreCOMLib
              global::System.GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _IDownloadGroupEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IDownloadGroupEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _IDownloadGroupEvents_stoppedEventHandler _IDownloadGroupEvents_Event.stopped
+        {
+            add { add_stopped(value); }
+            remove { remove_stopped(value); }
+        }
+    }
 }

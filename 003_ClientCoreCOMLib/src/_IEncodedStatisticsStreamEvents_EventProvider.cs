@@ -7,7 +7,8 @@ namespace ClientCoreCOMLib
 
 
     // Define delegates corresponding to the _IEncodedStatisticsStreamEvents interface's methods.
-    internal delegate void _IEncodedStatisticsStreamEvents_receivedEventHandler([In] ClientCoreCOMLib._IEncodedStatistics _data);
+    [ComVisible(false)]
+    public delegate void _IEncodedStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] EncodedStatistics stats);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IEncodedStatisticsStreamEvents_EventProvider : _IEncodedStatisticsStreamEvents_Event, IDisposable
@@ -124,6 +125,32 @@ namespace ClientCoreCOMLib
             // collector does not run it a second time.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class _IEncodedStatisticsStreamEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        ~_IEncodedStatisticsStreamEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IEncodedStatisticsStreamEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception) { }
+            }
         }
     }
 }

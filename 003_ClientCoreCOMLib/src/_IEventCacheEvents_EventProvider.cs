@@ -246,4 +246,44 @@ namespace ClientCoreCOMLib
              global::System.GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _IEventCacheEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IEventCacheEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _IEventCacheEvents_responseEventHandler _IEventCacheEvents_Event.response
+        {
+            add { add_response(value); }
+            remove { remove_response(value); }
+        }
+
+        event _IEventCacheEvents_eventsReceivedEventHandler _IEventCacheEvents_Event.eventsReceived
+        {
+            add { add_eventsReceived(value); }
+            remove { remove_eventsReceived(value); }
+        }
+
+        event _IEventCacheEvents_eventsUpdatedEventHandler _IEventCacheEvents_Event.eventsUpdated
+        {
+            add { add_eventsUpdated(value); }
+            remove { remove_eventsUpdated(value); }
+        }
+    }
 }

@@ -109,4 +109,32 @@ namespace ClientCoreCOMLib
              global::System.GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _IEventerStreamEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IEventerStreamEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event _IEventerStreamEvents_eventsReceivedEventHandler _IEventerStreamEvents_Event.eventsReceived
+        {
+            add { add_eventsReceived(value); }
+            remove { remove_eventsReceived(value); }
+        }
+    }
 }

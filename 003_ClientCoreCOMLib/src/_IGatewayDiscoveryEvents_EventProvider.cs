@@ -6,13 +6,6 @@ namespace ClientCoreCOMLib
     using System.Diagnostics.CodeAnalysis;
 
 
-    // Define delegates corresponding to the _IGatewayDiscoveryEvents interface's methods.
-    internal delegate void _IGatewayDiscoveryEvents_addedEventHandler([In] string strNameGateway);
-    /// <summary>
-    /// Both handlers receive only the gateway name as a string.
-    /// </summary>
-    internal delegate void _IGatewayDiscoveryEvents_removedEventHandler([In] string strNameGateway);
-
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IGatewayDiscoveryEvents_EventProvider : _IGatewayDiscoveryEvents_Event, IDisposable
     {
@@ -196,6 +189,32 @@ namespace ClientCoreCOMLib
         {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class _IGatewayDiscoveryEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        ~_IGatewayDiscoveryEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IGatewayDiscoveryEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception) { }
+            }
         }
     }
 }

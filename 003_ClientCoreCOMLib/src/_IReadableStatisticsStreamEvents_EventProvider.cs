@@ -7,7 +7,8 @@ namespace ClientCoreCOMLib
 
 
     // Define delegates corresponding to the _IReadableStatisticsStreamEvents interface's methods.
-    internal delegate void _IReadableStatisticsStreamEvents_receivedEventHandler([In] ClientCoreCOMLib._IReadableStatistics _data);
+    [ComVisible(false)]
+    public delegate void _IReadableStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.BStr)] string stats);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IReadableStatisticsStreamEvents_EventProvider : _IReadableStatisticsStreamEvents_Event, IDisposable
@@ -123,6 +124,32 @@ namespace ClientCoreCOMLib
             // collector from repeating that cleanup.
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+    }
+
+    internal sealed partial class _IReadableStatisticsStreamEvents_EventProvider
+    {
+        /// <summary>
+        /// Teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        ~_IReadableStatisticsStreamEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IReadableStatisticsStreamEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception) { }
+            }
         }
     }
 }

@@ -78,5 +78,9 @@ namespace ClientCoreCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         public virtual extern void stop();
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
+        public virtual extern event _ICameraEvents_snapshotReceivedEventHandler snapshotReceived;
     }
 }

@@ -55,5 +55,8 @@ namespace ClientCoreCOMLib
         // Ask for a list of the available video recordings
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestRecordings([In, MarshalAs(UnmanagedType.Interface)] IRecordingsHandler handler, [In, Optional, MarshalAs(UnmanagedType.Struct)] object begin, [In, Optional, MarshalAs(UnmanagedType.Struct)] object end);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -42,5 +42,8 @@ namespace ClientCoreCOMLib
         // Request the oldest event
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void requestOldest([In, MarshalAs(UnmanagedType.Interface)] IOldestHandler handler, [In, MarshalAs(UnmanagedType.Interface)] IService service);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }

@@ -39,5 +39,8 @@ namespace ClientCoreCOMLib
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern DownloadEventerStream createDownloadStream([In, Optional, MarshalAs(UnmanagedType.Struct)] object reuseStream);
+
+        public virtual extern event _IServiceEvents_unboundEventHandler unbound;
+        public virtual extern event _IServiceEvents_reboundEventHandler rebound;
     }
 }
