@@ -136,30 +136,32 @@ namespace Stubs
         /// The runtime's part of += on an event interface: the provider that its
         /// ComEventInterfaceAttribute names, created over the object once.
         /// </summary>
-        public T Events<T>()
+        public object Events(Type eventInterface)
         {
-            Type provider = typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            Type provider = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
             if (!providers.TryGetValue(provider, out object events))
                 providers.Add(provider, events = Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { Object }, null));
-            return (T)events;
+            return events;
         }
+
+        public T Events<T>() => (T)Events(typeof(T));
 
         /// <summary>
         /// Calls the method on every sink advised for the source interface, in the order they were
         /// advised; ref arguments come back in args.
         /// </summary>
-        public void Raise<TSource>(string method, params object[] args)
+        public void Raise(Type source, string method, params object[] args)
         {
-            MethodInfo call = typeof(TSource).GetMethod(method);
-            foreach (object sink in new List<object>(container.Points[typeof(TSource).GUID].Sinks.Values))
+            MethodInfo call = source.GetMethod(method);
+            foreach (object sink in new List<object>(container.Points[source.GUID].Sinks.Values))
                 call.Invoke(sink, args);
         }
 
         /// <summary>How many sinks are advised for the source interface.</summary>
-        public int Sinks<TSource>() => container.Points[typeof(TSource).GUID].Sinks.Count;
+        public int Sinks(Type source) => container.Points[source.GUID].Sinks.Count;
 
         /// <summary>How many references to the source interface's connection point are held.</summary>
-        public int References<TSource>() => container.Points[typeof(TSource).GUID].References;
+        public int References(Type source) => container.Points[source.GUID].References;
 
         /// <summary>How many times a connection point was looked up.</summary>
         public int Lookups => container.Lookups;

@@ -29,7 +29,7 @@ public class AxWindowEventsTests
             object gotSender = null;
             control.mouseDownEvent += (sender, e) => { gotSender = sender; got = e; };
 
-            player.Raise<_IWindowEvents>("mouseDown", null, 12, 34, (MouseButton)2, 5);
+            player.Raise(typeof(_IWindowEvents), "mouseDown", null, 12, 34, (MouseButton)2, 5);
 
             Assert.Same(control, gotSender);
             Assert.Equal(new object[] { 12, 34, (MouseButton)2, 5 }, new object[] { got.x, got.y, got.button, got.keys });
@@ -46,8 +46,8 @@ public class AxWindowEventsTests
             object[] over = { null, 0, 4, 5, 1 };
             object[] enter = { null, "file", 0, 4, 5, 3 };
 
-            player.Raise<_IWindowEvents>("dragOver", over);
-            player.Raise<_IWindowEvents>("dragEnter", enter);
+            player.Raise(typeof(_IWindowEvents), "dragOver", over);
+            player.Raise(typeof(_IWindowEvents), "dragEnter", enter);
 
             Assert.Equal(40, over[4]);
             Assert.Equal(3, enter[5]);

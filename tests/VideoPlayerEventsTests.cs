@@ -17,8 +17,8 @@ public class VideoPlayerEventsTests
             window.Events<_IWindowEvents_Event>().keyUp += (sender, key, mask) => got.Add($"window keyUp {key} {mask}");
             label.Events<_ILabel_Events_Event>().mouseMove += (sender, x, y, button, keys) => got.Add($"label mouseMove {x} {y} {(int)button} {keys}");
 
-            window.Raise<_IWindowEvents>("keyUp", null, 65, 2);
-            label.Raise<_ILabel_Events>("mouseMove", null, 3, 4, (MouseButton)1, 8);
+            window.Raise(typeof(_IWindowEvents), "keyUp", null, 65, 2);
+            label.Raise(typeof(_ILabel_Events), "mouseMove", null, 3, 4, (MouseButton)1, 8);
         }
         Assert.Equal(new[] { "window keyUp 65 2", "label mouseMove 3 4 1 8" }, got);
     }
@@ -34,8 +34,8 @@ public class VideoPlayerEventsTests
             object[] drop = { null, "file", 0, 5, 6, 0 };
             object[] enter = { null, "file", 0, 5, 6, 7 };
 
-            window.Raise<_IWindowEvents>("dropped", drop);
-            label.Raise<_ILabel_Events>("dragEnter", enter);
+            window.Raise(typeof(_IWindowEvents), "dropped", drop);
+            label.Raise(typeof(_ILabel_Events), "dragEnter", enter);
 
             Assert.Equal(11, drop[5]);
             Assert.Equal(8, enter[5]);
@@ -57,15 +57,15 @@ public class VideoPlayerEventsTests
             windowEvents.dragLeave += onWindow;
             labelEvents.dragLeave += onLabel;
             labelEvents.dragLeave += onLabel;
-            window.Raise<_IWindowEvents>("dragLeave", new object[] { null });
-            label.Raise<_ILabel_Events>("dragLeave", new object[] { null });
+            window.Raise(typeof(_IWindowEvents), "dragLeave", new object[] { null });
+            label.Raise(typeof(_ILabel_Events), "dragLeave", new object[] { null });
             Assert.Equal(2, windowCalls);
             Assert.Equal(2, labelCalls);
 
             windowEvents.dragLeave -= onWindow;
             labelEvents.dragLeave -= onLabel;
-            window.Raise<_IWindowEvents>("dragLeave", new object[] { null });
-            label.Raise<_ILabel_Events>("dragLeave", new object[] { null });
+            window.Raise(typeof(_IWindowEvents), "dragLeave", new object[] { null });
+            label.Raise(typeof(_ILabel_Events), "dragLeave", new object[] { null });
             Assert.Equal(3, windowCalls);
             Assert.Equal(3, labelCalls);
         }
@@ -83,14 +83,14 @@ public class VideoPlayerEventsTests
             var labelEvents = label.Events<_ILabel_Events_Event>();
             windowEvents.clicked += onWindow;
             labelEvents.clicked += onLabel;
-            Assert.NotEqual(0, window.References<_IWindowEvents>());
+            Assert.NotEqual(0, window.References(typeof(_IWindowEvents)));
 
             windowEvents.clicked -= onWindow;
             labelEvents.clicked -= onLabel;
-            Assert.Equal(0, window.Sinks<_IWindowEvents>());
-            Assert.Equal(0, label.Sinks<_ILabel_Events>());
-            Assert.Equal(0, window.References<_IWindowEvents>());
-            Assert.Equal(0, label.References<_ILabel_Events>());
+            Assert.Equal(0, window.Sinks(typeof(_IWindowEvents)));
+            Assert.Equal(0, label.Sinks(typeof(_ILabel_Events)));
+            Assert.Equal(0, window.References(typeof(_IWindowEvents)));
+            Assert.Equal(0, label.References(typeof(_ILabel_Events)));
 
             windowEvents.clicked += onWindow;
             labelEvents.clicked += onLabel;
@@ -112,10 +112,10 @@ public class VideoPlayerEventsTests
         window.Dispose();
         label.Dispose();
 
-        Assert.Equal(0, window.Sinks<_IWindowEvents>());
-        Assert.Equal(0, label.Sinks<_ILabel_Events>());
-        Assert.Equal(0, window.References<_IWindowEvents>());
-        Assert.Equal(0, label.References<_ILabel_Events>());
+        Assert.Equal(0, window.Sinks(typeof(_IWindowEvents)));
+        Assert.Equal(0, label.Sinks(typeof(_ILabel_Events)));
+        Assert.Equal(0, window.References(typeof(_IWindowEvents)));
+        Assert.Equal(0, label.References(typeof(_ILabel_Events)));
     }
 
     [Fact]
