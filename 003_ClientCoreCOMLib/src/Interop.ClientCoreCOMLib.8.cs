@@ -87,10 +87,6 @@ namespace ClientCoreCOMLib
         void eventsUpdated([In, MarshalAs(UnmanagedType.Interface)] EventCache sender, [In, MarshalAs(UnmanagedType.Interface)] IEventCollection events);
     }
 
-    /// <summary>
-    /// Only response has a delegate here, so managed code can subscribe to eventsReceived and
-    /// eventsUpdated only by implementing the interface itself.
-    /// </summary>
     [ComVisible(false)]
     public delegate void _IEventCacheEvents_responseEventHandler([In, MarshalAs(UnmanagedType.Interface)] EventCache sender, [In] int requestID, [In, MarshalAs(UnmanagedType.Interface)] IEventCollection events);
 
@@ -210,8 +206,7 @@ namespace ClientCoreCOMLib
     public interface _IStreamCollectorEvents
     {
         /// <summary>
-        /// A failed notification carries the error, while stopped carries only the sender. Only
-        /// stopped has a managed delegate below.
+        /// A failed notification carries the error, while stopped carries only the sender.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         void failed([In, MarshalAs(UnmanagedType.Interface)] IStreamCollector sender, [In, MarshalAs(UnmanagedType.Interface)] ErrorCode error);
