@@ -76,10 +76,10 @@ namespace Stubs
             public Point()
             {
                 Build(typeof(System.Runtime.InteropServices.ComTypes.IConnectionPoint),
-                    (OutGuidFn)NoInterface, (OutPointerFn)NotImplemented, (AdviseFn)Advise, (UnadviseFn)Unadvise, (OutPointerFn)NotImplemented);
+                    (OutGuidFn)GetConnectionInterface, (OutPointerFn)NotImplemented, (AdviseFn)Advise, (UnadviseFn)Unadvise, (OutPointerFn)NotImplemented);
             }
 
-            static int NoInterface(IntPtr self, out Guid iid)
+            static int GetConnectionInterface(IntPtr self, out Guid iid)
             {
                 iid = Guid.Empty;
                 return E_NOTIMPL;
