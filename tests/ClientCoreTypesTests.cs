@@ -18,4 +18,19 @@ public class ClientCoreTypesTests
         Assert.Equal(63, coclasses.Count);
         Assert.Equal(20, events.Count);
     }
+
+    [Fact]
+    public void ADerivedDualInterfaceKeepsItsBaseMembersInTheBaseVtableSlots()
+    {
+        var misplaced = from t in typeof(server).Assembly.GetTypes()
+                        where t.IsInterface && t.IsDefined(typeof(ComImportAttribute), false) && !t.IsDefined(typeof(CoClassAttribute), false)
+                        from b in t.GetInterfaces()
+                        where b.IsDefined(typeof(ComImportAttribute), false)
+                        from m in b.GetMethods()
+                        let own = t.GetMethod(m.Name, m.GetParameters().Select(p => p.ParameterType).ToArray())
+                        where own == null || Marshal.GetComSlotForMethodInfo(own) != Marshal.GetComSlotForMethodInfo(m)
+                        select t.Name + "." + m.Name;
+
+        Assert.Empty(misplaced.Distinct());
+    }
 }

@@ -211,9 +211,6 @@ namespace ClientCoreCOMLib
     [Guid("38233EBB-2F0C-4889-8128-2138D493A72B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IEvent_ : IFrame
     {
-        [DispId(1)]
-        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
-
         /// <summary>
         /// The VARIANT is returned as object. The caller must check its runtime type before using
         /// it.
@@ -225,6 +222,9 @@ namespace ClientCoreCOMLib
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getPayload();
+
+        [DispId(1)]
+        DateTime time { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; }
 
         /// <summary>
         /// 0x0A is 10, the same id used on the getter. The property and its accessor must keep

@@ -17,17 +17,6 @@ namespace ClientCoreCOMLib {
     public interface IGPSFrame : ClientCoreCOMLib.IFrame {
         
         /// <summary>
-        /// The value arrives as an OLE DATE and is marshalled to DateTime. Time-zone meaning is set
-        /// by the server.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        System.DateTime time {
-            [System.Runtime.InteropServices.DispIdAttribute(1)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
-        
-        /// <summary>
         /// Returns a VARIANT. The type it holds is not fixed by this declaration, so check it
         /// before casting.
         /// </summary>
@@ -43,6 +32,17 @@ namespace ClientCoreCOMLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object getPayload();
+        
+        /// <summary>
+        /// The value arrives as an OLE DATE and is marshalled to DateTime. Time-zone meaning is set
+        /// by the server.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        System.DateTime time {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// This member hides a member of the same name in IFrame, which is why warning 0108 is

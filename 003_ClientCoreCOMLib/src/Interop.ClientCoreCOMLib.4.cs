@@ -12,6 +12,12 @@ namespace ClientCoreCOMLib
     public interface ISVXAnyChunk : ISVXChunk
     {
         /// <summary>
+        /// Function reload 
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)]
+        new void reload();
+
+        /// <summary>
         /// Property serviceName
         /// </summary>
         [DispId(100)]
@@ -79,12 +85,6 @@ namespace ClientCoreCOMLib
         }
 
         /// <summary>
-        /// Function reload 
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)]
-        new void reload();
-
-        /// <summary>
         /// Property recordings
         /// </summary>
         [DispId(2)]
@@ -106,6 +106,12 @@ namespace ClientCoreCOMLib
     [Guid("662EEBBF-0AFA-4598-BBB5-165EC2E52D5E"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISVXAudioChunk : ISVXChunk
     {
+        /// <summary>
+        /// Function reload 
+        /// </summary>
+        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
+        new void reload();
+
         /// <summary>
         /// Property serviceName
         /// </summary>
@@ -168,12 +174,6 @@ namespace ClientCoreCOMLib
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
-
-        /// <summary>
-        /// Function reload 
-        /// </summary>
-        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
-        new void reload();
 
         /// <summary>
         /// Property recordings
@@ -256,6 +256,12 @@ namespace ClientCoreCOMLib
     public interface ISVXEventChunk : ISVXAnyChunk
     {
         /// <summary>
+        /// Function reload 
+        /// </summary>
+        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
+        new void reload();
+
+        /// <summary>
         /// Property serviceName
         /// </summary>
         [DispId(100)]
@@ -316,12 +322,6 @@ namespace ClientCoreCOMLib
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
-
-        /// <summary>
-        /// Function reload 
-        /// </summary>
-        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
-        new void reload();
 
         /// <summary>
         /// Property recordings
@@ -390,6 +390,12 @@ namespace ClientCoreCOMLib
     public interface ISVXGPSChunk : ISVXAnyChunk
     {
         /// <summary>
+        /// Function reload 
+        /// </summary>
+        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
+        new void reload();
+
+        /// <summary>
         /// Property serviceName
         /// </summary>
         [DispId(100)]
@@ -446,12 +452,6 @@ namespace ClientCoreCOMLib
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
-
-        /// <summary>
-        /// Function reload 
-        /// </summary>
-        [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall)]
-        new void reload();
 
         /// <summary>
         /// Property recordings

@@ -154,13 +154,6 @@ namespace ClientCoreCOMLib
   [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("30FA8463-2A79-46D2-A376-60B40B798869")]
   public interface IVideoFrame : IFrame
   {
-    [DispId(1)]
-    DateTime time
-    {
-      [MethodImpl(MethodImplOptions.InternalCall)]
-      [DispId(1)]
-      get;
-    }
     /// <summary>
     /// The VARIANT arrives as object, so callers must check its runtime type before casting.
     /// </summary>
@@ -172,6 +165,13 @@ namespace ClientCoreCOMLib
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
     object getPayload();
+    [DispId(1)]
+    DateTime time
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(1)]
+      get;
+    }
     /// <summary>
     /// This needs the stdole interop assembly to be referenced.
     /// </summary>
