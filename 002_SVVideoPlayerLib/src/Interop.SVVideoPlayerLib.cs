@@ -163,23 +163,7 @@ namespace SVVideoPlayerLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
             // The IID passed to FindConnectionPoint to select the outgoing interface whose events
             // the helpers implement.
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        97,
-                        185,
-                        90,
-                        173,
-                        183,
-                        68,
-                        112,
-                        78,
-                        128,
-                        94,
-                        180,
-                        51,
-                        250,
-                        101,
-                        232,
-                        169});
+            System.Guid tmpIID = typeof(_IWindowEvents).GUID;
             // Target is read only now, at first subscription, not in the constructor.
             System.Runtime.InteropServices.ComTypes.IConnectionPointContainer tmpConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target));
             tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);

@@ -238,7 +238,7 @@ namespace SVVideoPlayerLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Must equal the IID of the component's label event interface. FindConnectionPoint
             // throws a COMException if the container exposes no point for it.
-            System.Guid tmpIID = new System.Guid(new byte[] { 134, 244, 167, 202, 86, 66, 2, 77, 162, 177, 149, 226, 221, 112, 172, 70 });
+            System.Guid tmpIID = typeof(_ILabel_Events).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
             // A new list on each Init, so no sink entry outlives a release of the connection
@@ -865,7 +865,7 @@ namespace SVVideoPlayerLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Must equal the IID of the component's window-frame event interface; otherwise
             // FindConnectionPoint throws a COMException.
-            System.Guid tmpIID = new System.Guid(new byte[] { 107, 234, 165, 194, 36, 57, 173, 79, 185, 8, 117, 26, 138, 198, 186, 216 });
+            System.Guid tmpIID = typeof(_IWindowFrameEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -27,8 +27,8 @@ namespace ClientCoreCOMLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
             // Identifier of the event interface this provider connects to. It must match the
             // source interface the native component exposes.
-            Guid m_ConnectionPointIID = new System.Guid(new byte[] {6, 203, 222, 35, 34, 167, 126, 68, 182, 167, 43, 101, 19, 188, 252, 55});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref m_ConnectionPointIID, out pLocalConnectionPoint);
+            Guid tmpIID = typeof(_IServerEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -349,8 +349,8 @@ namespace ClientCoreCOMLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
             // Identifier of this provider's event interface. It must match the component's source
             // interface.
-            Guid m_ConnectionPointIID = new System.Guid(new byte[] {158, 73, 91, 198, 175, 26, 159, 75, 191, 1, 166, 38, 46, 7, 147, 36});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref m_ConnectionPointIID, out pLocalConnectionPoint);
+            Guid tmpIID = typeof(_IServiceEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -489,8 +489,8 @@ namespace ClientCoreCOMLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalConnectionPoint = null;
             // Identifier of the camera event interface. It must match the component's source
             // interface.
-            Guid m_ConnectionPointIID = new System.Guid(new byte[] {59, 78, 60, 187, 102, 143, 241, 73, 144, 253, 12, 222, 4, 71, 91, 22});
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref m_ConnectionPointIID, out pLocalConnectionPoint);
+            Guid tmpIID = typeof(_ICameraEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -14,8 +14,8 @@ namespace ClientCoreCOMLib
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 51, 56, 143, 183, 219, 45, 211, 74, 138, 251, 39, 36, 112, 232, 225, 240 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            global::System.Guid tmpIID = typeof(_IAudioPlayerEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

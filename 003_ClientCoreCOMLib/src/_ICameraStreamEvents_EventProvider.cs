@@ -34,19 +34,7 @@ using System.Runtime.InteropServices.ComTypes;
             // A collected container leaves Target null, and the FindConnectionPoint call throws
             // NullReferenceException. A failed lookup throws before either field is set.
             IConnectionPoint connectionPoint = null;
-            // {AADACCC2-F516-4C3A-9213-3C4912C9BA4E}
-            Guid eventsGuid = new Guid(
-                    0xaadaccc2,
-                    0xf516,
-                    0x4c3a,
-                    0x92,
-                    0x13,
-                    0x3c,
-                    0x49,
-                    0x12,
-                    0xc9,
-                    0xba,
-                    0x4e);
+            Guid eventsGuid = typeof(_ICameraStreamEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
@@ -131,19 +119,7 @@ using System.Runtime.InteropServices.ComTypes;
             // The container must still be alive. Both fields stay unchanged if FindConnectionPoint
             // throws.
             IConnectionPoint connectionPoint = null;
-            // {C1BECE27-D0B5-45BC-8358-0D9629D17072}
-            Guid eventsGuid = new Guid(
-                    0xc1bece27,
-                    0xd0b5,
-                    0x45bc,
-                    0x83,
-                    0x58,
-                    0x0d,
-                    0x96,
-                    0x29,
-                    0xd1,
-                    0x70,
-                    0x72);
+            Guid eventsGuid = typeof(_IGPSStreamEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();

@@ -32,7 +32,7 @@ namespace ClientCoreCOMLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the display response event interface whose connection point is
             // requested.
-            System.Guid tmpIID = new System.Guid(new byte[] { 94, 166, 99, 41, 117, 174, 51, 71, 171, 6, 231, 15, 24, 161, 38, 83 });
+            System.Guid tmpIID = typeof(_IDisplayResponseEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -18,8 +18,8 @@ namespace ClientCoreCOMLib
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 47, 185, 78, 218, 14, 241, 6, 66, 151, 123, 195, 145, 137, 127, 173, 30 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            global::System.Guid tmpIID = typeof(_IDownloadGroupEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

@@ -32,7 +32,7 @@ namespace ClientCoreCOMLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the outgoing event interface whose connection point is requested
             // from the container.
-            System.Guid tmpIID = new System.Guid(new byte[] { 47, 44, 154, 52, 198, 2, 97, 67, 164, 230, 127, 161, 84, 31, 14, 86 });
+            System.Guid tmpIID = typeof(_IEncodedStatisticsStreamEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -22,8 +22,8 @@ namespace ClientCoreCOMLib
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Identifies the outgoing event interface whose connection point is requested; it must
             // match what the native component exposes.
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 170, 162, 42, 154, 80, 80, 77, 67, 139, 166, 153, 53, 167, 90, 145, 33 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            global::System.Guid tmpIID = typeof(_IEventCacheEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

@@ -21,8 +21,8 @@ namespace ClientCoreCOMLib
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // Identifies the outgoing event interface whose connection point is requested; it must
             // match what the native component exposes.
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 19, 201, 105, 81, 40, 15, 190, 75, 179, 134, 4, 185, 205, 131, 45, 75 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            global::System.Guid tmpIID = typeof(_IEventerStreamEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

@@ -31,7 +31,7 @@ namespace ClientCoreCOMLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the gateway discovery event interface whose connection point is
             // looked up.
-            System.Guid tmpIID = new System.Guid(new byte[] { 171, 47, 184, 138, 101, 5, 53, 73, 191, 56, 118, 222, 206, 176, 236, 190 });
+            System.Guid tmpIID = typeof(_IGatewayDiscoveryEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

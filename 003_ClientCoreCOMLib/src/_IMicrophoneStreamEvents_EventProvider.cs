@@ -18,8 +18,8 @@ namespace ClientCoreCOMLib
         private void Init()
         {
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            global::System.Guid tmp = new global::System.Guid(new byte[] { 168, 165, 243, 103, 70, 124, 18, 66, 132, 188, 167, 3, 67, 107, 23, 175 });
-            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out pCP);
+            global::System.Guid tmpIID = typeof(_IMicrophoneStreamEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }

@@ -32,7 +32,7 @@ namespace ClientCoreCOMLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the event interface whose connection point FindConnectionPoint
             // returns.
-            System.Guid tmpIID = new System.Guid(new byte[] { 25, 15, 204, 99, 241, 178, 227, 64, 138, 243, 190, 94, 58, 139, 192, 15 });
+            System.Guid tmpIID = typeof(_IReadableStatisticsStreamEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

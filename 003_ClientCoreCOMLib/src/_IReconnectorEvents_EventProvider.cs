@@ -23,7 +23,7 @@ namespace ClientCoreCOMLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the reconnector event interface looked up on the container.
-            System.Guid tmpIID = new System.Guid(new byte[] { 33, 87, 76, 33, 221, 50, 197, 72, 165, 197, 46, 236, 75, 12, 151, 230 });
+            System.Guid tmpIID = typeof(_IReconnectorEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

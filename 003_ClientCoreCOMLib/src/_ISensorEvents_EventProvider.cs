@@ -23,7 +23,7 @@ namespace ClientCoreCOMLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the sensor event interface whose connection point is requested.
-            System.Guid tmpIID = new System.Guid(new byte[] { 250, 62, 125, 40, 236, 186, 226, 66, 129, 222, 234, 179, 57, 49, 99, 52 });
+            System.Guid tmpIID = typeof(_ISensorEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

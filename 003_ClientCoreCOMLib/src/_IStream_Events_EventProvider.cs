@@ -44,19 +44,7 @@ using System.Runtime.InteropServices.ComTypes;
             // The container must still be alive. A null Target makes the FindConnectionPoint call
             // below throw NullReferenceException.
             IConnectionPoint connectionPoint = null;
-            // {B897333D-14DC-4DDD-A4C4-94CD0830F266}
-            Guid eventsGuid = new Guid(
-                    0xb897333d,
-                    0x14dc,
-                    0x4ddd,
-                    0xa4,
-                    0xc4,
-                    0x94,
-                    0xcd,
-                    0x08,
-                    0x30,
-                    0xf2,
-                    0x66);
+            Guid eventsGuid = typeof(_IStream_Events).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
             // Both fields are set only after FindConnectionPoint returns. If the lookup throws,
             // for example for an IID the object does not expose, the provider stays unconnected
@@ -419,19 +407,7 @@ using System.Runtime.InteropServices.ComTypes;
             // The container must still be alive. If FindConnectionPoint throws, neither field is
             // set.
             IConnectionPoint connectionPoint = null;
-            // {04E147F4-DFE2-4323-BC3C-DFB8C3F39DDF}
-            Guid eventsGuid = new Guid(
-                    0x04e147f4,
-                    0xdfe2,
-                    0x4323,
-                    0xbc,
-                    0x3c,
-                    0xdf,
-                    0xb8,
-                    0xc3,
-                    0xf3,
-                    0x9d,
-                    0xdf);
+            Guid eventsGuid = typeof(_IProgressEvents).GUID;
             ((IConnectionPointContainer) m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsGuid, out connectionPoint);
             m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
