@@ -5,8 +5,8 @@ namespace AxSVVideoPlayerLib
 {
 	/// <summary>
 	/// The Windows Forms host of the player's Window ActiveX control; each player event is raised as a
-	/// .NET event with an argument object. The sources do not hold the control's CLSID, so the empty
-	/// GUID stands in its place: this host cannot create the real control.
+	/// .NET event with an argument object. The control's CLSID is not known, so the empty GUID is
+	/// passed in its place: this host cannot create the real control.
 	/// </summary>
 	public class AxWindow : AxHost
 	{

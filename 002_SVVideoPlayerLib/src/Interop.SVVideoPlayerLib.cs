@@ -30,92 +30,70 @@ namespace SVVideoPlayerLib {
         /// Every advised helper receives every window event. The null check lets helpers that were
         /// not registered for clicked ignore the call.
         /// </summary>
-        public void clicked(SVVideoPlayerLib.Window a, int b, int c, MouseButton d, int e) {
+        public void clicked(SVVideoPlayerLib.Window sender, int x, int y, MouseButton button, int keys) {
             if ((m_clickedDelegate != null)) {
-                m_clickedDelegate(a, b, c, d, e);
-            }
-            else {
+                m_clickedDelegate(sender, x, y, button, keys);
             }
         }
-        public void dblClicked(SVVideoPlayerLib.Window a, int b, int c, MouseButton d, int e) {
+        public void dblClicked(SVVideoPlayerLib.Window sender, int x, int y, MouseButton button, int keys) {
             if ((m_dblClickedDelegate != null)) {
-                m_dblClickedDelegate(a, b, c, d, e);
-            }
-            else {
+                m_dblClickedDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseDown(SVVideoPlayerLib.Window a, int b, int c, MouseButton d, int e) {
+        public void mouseDown(SVVideoPlayerLib.Window sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseDownDelegate != null)) {
-                m_mouseDownDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseDownDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseUp(SVVideoPlayerLib.Window a, int b, int c, MouseButton d, int e) {
+        public void mouseUp(SVVideoPlayerLib.Window sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseUpDelegate != null)) {
-                m_mouseUpDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseUpDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseMove(SVVideoPlayerLib.Window a, int b, int c, MouseButton d, int e) {
+        public void mouseMove(SVVideoPlayerLib.Window sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseMoveDelegate != null)) {
-                m_mouseMoveDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseMoveDelegate(sender, x, y, button, keys);
             }
         }
-        public void keyDown(SVVideoPlayerLib.Window a, int b, int c) {
+        public void keyDown(SVVideoPlayerLib.Window sender, int virtualKey, int mask) {
             if ((m_keyDownDelegate != null)) {
-                m_keyDownDelegate(a, b, c);
-            }
-            else {
+                m_keyDownDelegate(sender, virtualKey, mask);
             }
         }
-        public void keyUp(SVVideoPlayerLib.Window a, int b, int c) {
+        public void keyUp(SVVideoPlayerLib.Window sender, int virtualKey, int mask) {
             if ((m_keyUpDelegate != null)) {
-                m_keyUpDelegate(a, b, c);
-            }
-            else {
+                m_keyUpDelegate(sender, virtualKey, mask);
             }
         }
         /// <summary>
-        /// f is passed by ref so a handler's assignment goes back to the COM caller. With no
-        /// delegate, f is returned unchanged.
+        /// effect is passed by ref so a handler's assignment goes back to the COM caller. With no
+        /// delegate, effect is returned unchanged.
         /// </summary>
-        public void dragEnter(SVVideoPlayerLib.Window a, object b, int c, int d, int e, ref int f) {
+        public void dragEnter(SVVideoPlayerLib.Window sender, object sourceObj, int keys, int x, int y, ref int effect) {
             if ((m_dragEnterDelegate != null)) {
-                m_dragEnterDelegate(a, b, c, d, e, ref f);
-            }
-            else {
+                m_dragEnterDelegate(sender, sourceObj, keys, x, y, ref effect);
             }
         }
-        public void dragLeave(SVVideoPlayerLib.Window a) {
+        public void dragLeave(SVVideoPlayerLib.Window sender) {
             if ((m_dragLeaveDelegate != null)) {
-                m_dragLeaveDelegate(a);
-            }
-            else {
+                m_dragLeaveDelegate(sender);
             }
         }
         /// <summary>
-        /// e is passed by ref so the handler's value reaches the caller. It is left as received
+        /// effect is passed by ref so the handler's value reaches the caller. It is left as received
         /// when no delegate is set.
         /// </summary>
-        public void dragOver(SVVideoPlayerLib.Window a, int b, int c, int d, ref int e) {
+        public void dragOver(SVVideoPlayerLib.Window sender, int keys, int x, int y, ref int effect) {
             if ((m_dragOverDelegate != null)) {
-                m_dragOverDelegate(a, b, c, d, ref e);
-            }
-            else {
+                m_dragOverDelegate(sender, keys, x, y, ref effect);
             }
         }
         /// <summary>
-        /// f is passed by ref. A handler's assignment is what the COM caller sees after the drop.
+        /// effect is passed by ref. A handler's assignment is what the COM caller sees after the drop.
         /// </summary>
-        public void dropped(SVVideoPlayerLib.Window a, object b, int c, int d, int e, ref int f) {
+        public void dropped(SVVideoPlayerLib.Window sender, object sourceObj, int keys, int x, int y, ref int effect) {
             if ((m_droppedDelegate != null)) {
-                m_droppedDelegate(a, b, c, d, e, ref f);
-            }
-            else {
+                m_droppedDelegate(sender, sourceObj, keys, x, y, ref effect);
             }
         }
 
@@ -165,9 +143,8 @@ namespace SVVideoPlayerLib {
             // the helpers implement.
             System.Guid tmpIID = typeof(_IWindowEvents).GUID;
             // Target is read only now, at first subscription, not in the constructor.
-            System.Runtime.InteropServices.ComTypes.IConnectionPointContainer tmpConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target));
-            tmpConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
             // Init replaces the list, so it runs only when the connection point is null, meaning
             // no helpers are outstanding.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -218,8 +195,7 @@ namespace SVVideoPlayerLib {
                         // same method matches the one that was added. Helpers for other events
                         // have a null clicked delegate and are skipped.
                         if (((sinkHelper.m_clickedDelegate != null) 
-                                    && ((sinkHelper.m_clickedDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_clickedDelegate.Equals(handler))) {
                             // Taken out of the list before Unadvise, using the cookie stored at
                             // add time.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -275,8 +251,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_dblClickedDelegate != null) 
-                                    && ((sinkHelper.m_dblClickedDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_dblClickedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -324,8 +299,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_mouseDownDelegate != null) 
-                                    && ((sinkHelper.m_mouseDownDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_mouseDownDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -373,8 +347,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_mouseUpDelegate != null) 
-                                    && ((sinkHelper.m_mouseUpDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_mouseUpDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -422,8 +395,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_mouseMoveDelegate != null) 
-                                    && ((sinkHelper.m_mouseMoveDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_mouseMoveDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -471,8 +443,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_keyDownDelegate != null) 
-                                    && ((sinkHelper.m_keyDownDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_keyDownDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -520,8 +491,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_keyUpDelegate != null) 
-                                    && ((sinkHelper.m_keyUpDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_keyUpDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -569,8 +539,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_dragEnterDelegate != null) 
-                                    && ((sinkHelper.m_dragEnterDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_dragEnterDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -618,8 +587,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_dragLeaveDelegate != null) 
-                                    && ((sinkHelper.m_dragLeaveDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_dragLeaveDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -667,8 +635,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_dragOverDelegate != null) 
-                                    && ((sinkHelper.m_dragOverDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_dragOverDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -716,8 +683,7 @@ namespace SVVideoPlayerLib {
                     ) {
                         _IWindowEvents_SinkHelper sinkHelper = ((_IWindowEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if (((sinkHelper.m_droppedDelegate != null) 
-                                    && ((sinkHelper.m_droppedDelegate.Equals(handler) == true) 
-                                    && (true == true)))) {
+                                    && sinkHelper.m_droppedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((count > 1)) {
@@ -774,71 +740,53 @@ namespace SVVideoPlayerLib {
         /// The cookie for the connection point.
         /// </summary>
         public int m_dwCookie;
-        public void clicked(SVVideoPlayerLib.Label_ a, int b, int c, MouseButton d, int e) {
+        public void clicked(SVVideoPlayerLib.Label_ sender, int x, int y, MouseButton button, int keys) {
             if ((m_clickedDelegate != null)) {
-                m_clickedDelegate(a, b, c, d, e);
-            }
-            else {
+                m_clickedDelegate(sender, x, y, button, keys);
             }
         }
-        public void dblClicked(SVVideoPlayerLib.Label_ a, int b, int c, MouseButton d, int e) {
+        public void dblClicked(SVVideoPlayerLib.Label_ sender, int x, int y, MouseButton button, int keys) {
             if ((m_dblClickedDelegate != null)) {
-                m_dblClickedDelegate(a, b, c, d, e);
-            }
-            else {
+                m_dblClickedDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseDown(SVVideoPlayerLib.Label_ a, int b, int c, MouseButton d, int e) {
+        public void mouseDown(SVVideoPlayerLib.Label_ sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseDownDelegate != null)) {
-                m_mouseDownDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseDownDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseUp(SVVideoPlayerLib.Label_ a, int b, int c, MouseButton d, int e) {
+        public void mouseUp(SVVideoPlayerLib.Label_ sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseUpDelegate != null)) {
-                m_mouseUpDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseUpDelegate(sender, x, y, button, keys);
             }
         }
-        public void mouseMove(SVVideoPlayerLib.Label_ a, int b, int c, MouseButton d, int e) {
+        public void mouseMove(SVVideoPlayerLib.Label_ sender, int x, int y, MouseButton button, int keys) {
             if ((m_mouseMoveDelegate != null)) {
-                m_mouseMoveDelegate(a, b, c, d, e);
-            }
-            else {
+                m_mouseMoveDelegate(sender, x, y, button, keys);
             }
         }
         /// <summary>
-        /// f is passed by ref so the handler's value reaches the COM caller. It is unchanged when
+        /// effect is passed by ref so the handler's value reaches the COM caller. It is unchanged when
         /// no delegate is set.
         /// </summary>
-        public void dragEnter(SVVideoPlayerLib.Label_ a, object b, int c, int d, int e, ref int f) {
+        public void dragEnter(SVVideoPlayerLib.Label_ sender, object sourceObj, int keys, int x, int y, ref int effect) {
             if ((m_dragEnterDelegate != null)) {
-                m_dragEnterDelegate(a, b, c, d, e, ref f);
-            }
-            else {
+                m_dragEnterDelegate(sender, sourceObj, keys, x, y, ref effect);
             }
         }
-        public void dragLeave(SVVideoPlayerLib.Label_ a) {
+        public void dragLeave(SVVideoPlayerLib.Label_ sender) {
             if ((m_dragLeaveDelegate != null)) {
-                m_dragLeaveDelegate(a);
-            }
-            else {
+                m_dragLeaveDelegate(sender);
             }
         }
-        public void dragOver(SVVideoPlayerLib.Label_ a, int b, int c, int d, ref int e) {
+        public void dragOver(SVVideoPlayerLib.Label_ sender, int keys, int x, int y, ref int effect) {
             if ((m_dragOverDelegate != null)) {
-                m_dragOverDelegate(a, b, c, d, ref e);
-            }
-            else {
+                m_dragOverDelegate(sender, keys, x, y, ref effect);
             }
         }
-        public void dropped(SVVideoPlayerLib.Label_ a, object b, int c, int d, int e, ref int f) {
+        public void dropped(SVVideoPlayerLib.Label_ sender, object sourceObj, int keys, int x, int y, ref int effect) {
             if ((m_droppedDelegate != null)) {
-                m_droppedDelegate(a, b, c, d, e, ref f);
-            }
-            else {
+                m_droppedDelegate(sender, sourceObj, keys, x, y, ref effect);
             }
         }
         /// <summary>

@@ -240,7 +240,7 @@ namespace SVVideoPlayerLib
             // throws a COMException if the container exposes no point for it.
             System.Guid tmpIID = typeof(_ILabel_Events).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             // A new list on each Init, so no sink entry outlives a release of the connection
             // point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -295,7 +295,7 @@ namespace SVVideoPlayerLib
                         // fields null, so the null check skips helpers that belong to other
                         // events. Delegate.Equals compares target and method, so a separately
                         // created delegate to the same method still matches.
-                        if (tmpSinkHelper.m_clickedDelegate != null && ((System.Delegate)tmpSinkHelper.m_clickedDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_clickedDelegate != null && tmpSinkHelper.m_clickedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // Unadvise with this helper's own cookie detaches only this sink.
@@ -364,7 +364,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_dblClickedDelegate != null && ((System.Delegate)tmpSinkHelper.m_dblClickedDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_dblClickedDelegate != null && tmpSinkHelper.m_dblClickedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -416,7 +416,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_mouseDownDelegate != null && ((System.Delegate)tmpSinkHelper.m_mouseDownDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_mouseDownDelegate != null && tmpSinkHelper.m_mouseDownDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -468,7 +468,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_mouseUpDelegate != null && ((System.Delegate)tmpSinkHelper.m_mouseUpDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_mouseUpDelegate != null && tmpSinkHelper.m_mouseUpDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -520,7 +520,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_mouseMoveDelegate != null && ((System.Delegate)tmpSinkHelper.m_mouseMoveDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_mouseMoveDelegate != null && tmpSinkHelper.m_mouseMoveDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -572,7 +572,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_dragEnterDelegate != null && ((System.Delegate)tmpSinkHelper.m_dragEnterDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_dragEnterDelegate != null && tmpSinkHelper.m_dragEnterDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -624,7 +624,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_dragLeaveDelegate != null && ((System.Delegate)tmpSinkHelper.m_dragLeaveDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_dragLeaveDelegate != null && tmpSinkHelper.m_dragLeaveDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -676,7 +676,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_dragOverDelegate != null && ((System.Delegate)tmpSinkHelper.m_dragOverDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_dragOverDelegate != null && tmpSinkHelper.m_dragOverDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -728,7 +728,7 @@ namespace SVVideoPlayerLib
                     for (int i = 0; i < cnt; i++)
                     {
                         _ILabel_Events_SinkHelper tmpSinkHelper = (_ILabel_Events_SinkHelper)m_aEventSinkHelpers[i];
-                        if (tmpSinkHelper.m_droppedDelegate != null && ((System.Delegate)tmpSinkHelper.m_droppedDelegate).Equals(handler))
+                        if (tmpSinkHelper.m_droppedDelegate != null && tmpSinkHelper.m_droppedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -867,7 +867,7 @@ namespace SVVideoPlayerLib
             // FindConnectionPoint throws a COMException.
             System.Guid tmpIID = typeof(_IWindowFrameEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

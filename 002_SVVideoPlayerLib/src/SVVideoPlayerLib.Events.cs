@@ -1,7 +1,7 @@
 namespace SVVideoPlayerLib
 {
     /// <summary>
-    /// The mouse button that a player event names. The sources give no values for it.
+    /// The mouse button that a player event names. No values are declared for it.
     /// </summary>
     public enum MouseButton
     {
@@ -136,14 +136,14 @@ namespace SVVideoPlayerLib
 
 
     /// <summary>
-    /// The player's window. The sources give no class or Guid for it, only its events.
+    /// The player's window. No class or Guid is declared for it, only its events.
     /// </summary>
     public interface Window : _IWindowEvents_Event
     {
     }
 
     /// <summary>
-    /// The player's label. The sources give no class or Guid for it, only its events.
+    /// The player's label. No class or Guid is declared for it, only its events.
     /// </summary>
     public interface Label_ : _ILabel_Events_Event
     {
