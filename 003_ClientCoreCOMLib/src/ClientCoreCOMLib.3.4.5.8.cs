@@ -153,11 +153,11 @@ namespace ClientCoreCOMLib
 
 
     /// <summary>
-    /// Snapshot notice. It carries two timestamps and the image as an untyped object. Nothing in
-    /// this code gives meaning to firstTime and secondTime or fixes the runtime type of snapshot,
-    /// so handlers must inspect the snapshot themselves.
+    /// Snapshot notice. It carries the desired and the received time and the image as an untyped
+    /// object. Nothing in this code fixes the runtime type of snapshot, so handlers must inspect the
+    /// snapshot themselves.
     /// </summary>
-    public delegate void _ICameraEvents_snapshotReceivedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ICamera camera, ErrorCode errorCode, System.DateTime firstTime, System.DateTime secondTime, object snapshot);
+    public delegate void _ICameraEvents_snapshotReceivedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ICamera camera, ErrorCode errorCode, System.DateTime desiredTime, System.DateTime receivedTime, object snapshot);
 
     /// <summary>
     /// Sink with a single method for camera snapshot results. Each result is passed on only if
@@ -176,11 +176,11 @@ namespace ClientCoreCOMLib
         /// The ErrorCode is passed through without checks. A handler should look at it before
         /// trusting the snapshot value.
         /// </summary>
-        public void snapshotReceived(ICamera camera, ErrorCode errorCode, System.DateTime firstTime, System.DateTime secondTime, object snapshot)
+        public void snapshotReceived(ICamera camera, ErrorCode errorCode, System.DateTime desiredTime, System.DateTime receivedTime, object snapshot)
         {
             if ((m_snapshotReceivedDelegate != null))
             {
-                m_snapshotReceivedDelegate(camera, errorCode, firstTime, secondTime, snapshot);
+                m_snapshotReceivedDelegate(camera, errorCode, desiredTime, receivedTime, snapshot);
             }
         }
 

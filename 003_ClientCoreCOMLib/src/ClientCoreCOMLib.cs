@@ -104,13 +104,13 @@ namespace ClientCoreCOMLib
         public _IEncodedStatisticsStreamEvents_receivedEventHandler m_receivedDelegate;
         public int m_dwCookie;
 
-        public void received(server a, EncodedStatistics b)
+        public void received(server sender, EncodedStatistics stats)
         {
             // With no delegate attached, the event is dropped and no exception goes back to the
             // native caller.
             if (m_receivedDelegate != null)
             {
-                m_receivedDelegate(a, b);
+                m_receivedDelegate(sender, stats);
                 return;
             }
         }
@@ -129,11 +129,11 @@ namespace ClientCoreCOMLib
         public _IReadableStatisticsStreamEvents_receivedEventHandler m_receivedDelegate;
         public int m_dwCookie;
 
-        public void received(server a, string b)
+        public void received(server sender, string stats)
         {
             if (m_receivedDelegate != null)
             {
-                m_receivedDelegate(a, b);
+                m_receivedDelegate(sender, stats);
                 return;
             }
         }
@@ -185,20 +185,20 @@ namespace ClientCoreCOMLib
         public _IGatewayDiscoveryEvents_removedEventHandler m_removedDelegate;
         public int m_dwCookie;
 
-        public void added(IGatewayInfo a)
+        public void added(IGatewayInfo gateway)
         {
             if (m_addedDelegate != null)
             {
-                m_addedDelegate(a);
+                m_addedDelegate(gateway);
                 return;
             }
         }
 
-        public void removed(IGatewayInfo a)
+        public void removed(IGatewayInfo gateway)
         {
             if (m_removedDelegate != null)
             {
-                m_removedDelegate(a);
+                m_removedDelegate(gateway);
                 return;
             }
         }
@@ -222,11 +222,11 @@ namespace ClientCoreCOMLib
         /// The server, error code and message are passed to the delegate as received, with no
         /// checks.
         /// </summary>
-        public void received(server a, ErrorCode b, EmailMessage c)
+        public void received(server sender, ErrorCode error, EmailMessage message)
         {
             if (m_receivedDelegate != null)
             {
-                m_receivedDelegate(a, b, c);
+                m_receivedDelegate(sender, error, message);
                 return;
             }
         }

@@ -29,7 +29,7 @@ namespace ClientCoreCOMLib {
             // source interface the native component exposes.
             Guid tmpIID = typeof(_IServerEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
+            m_ConnectionPoint = pLocalConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_loginResponded(_IServerEvents_loginRespondedEventHandler eventHandler) {
@@ -351,7 +351,7 @@ namespace ClientCoreCOMLib {
             // interface.
             Guid tmpIID = typeof(_IServiceEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
+            m_ConnectionPoint = pLocalConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_unbound(_IServiceEvents_unboundEventHandler eventHandler) {
@@ -491,7 +491,7 @@ namespace ClientCoreCOMLib {
             // interface.
             Guid tmpIID = typeof(_ICameraEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpIID, out pLocalConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalConnectionPoint));
+            m_ConnectionPoint = pLocalConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public void add_snapshotReceived(_ICameraEvents_snapshotReceivedEventHandler eventHandler) {

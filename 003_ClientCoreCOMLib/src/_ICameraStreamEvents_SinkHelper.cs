@@ -12,13 +12,13 @@ namespace ClientCoreCOMLib
         
         public int m_dwCookie;
         
-        public void frameReceived(ICameraStream param0, IVideoFrame param1, bool param2)
+        public void frameReceived(ICameraStream sender, IVideoFrame frame, bool decodeOnly)
         {
             // A frame arriving while no handler is attached is ignored, so the delegate can be
             // cleared before disconnecting.
             if ((this.m_frameReceivedDelegate != null))
             {
-                this.m_frameReceivedDelegate(param0, param1, param2);
+                this.m_frameReceivedDelegate(sender, frame, decodeOnly);
             }
         }
         

@@ -85,7 +85,7 @@ namespace ClientCoreCOMLib
                             _IDisplayResponseEvents_SinkHelper helper = (_IDisplayResponseEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                             // Only the first matching sink is removed, undoing a single add.
-                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value) == true)
+                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -26,7 +26,7 @@ namespace ClientCoreCOMLib
 
         public void add_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
         {
-            _IDownloadGroupEvents_SinkHelper _SinkHelper = null;
+            _IDownloadGroupEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             // Add and remove lock this instance, so the sink list and the connection point change
             // together.
@@ -37,13 +37,13 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IDownloadGroupEvents_SinkHelper();
+                helper = new _IDownloadGroupEvents_SinkHelper();
                 // Each handler gets its own sink and cookie. If Advise throws, the sink is not
                 // added to the list.
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_stoppedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -53,7 +53,7 @@ namespace ClientCoreCOMLib
 
         public void remove_stopped(_IDownloadGroupEvents_stoppedEventHandler handler)
         {
-            _IDownloadGroupEvents_SinkHelper _SinkHelper;
+            _IDownloadGroupEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -64,14 +64,14 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IDownloadGroupEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IDownloadGroupEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // Only the first matching sink is removed, so a handler added twice needs
                         // two removals. If nothing matches, or the list is null, nothing changes.
-                        if (null != _SinkHelper.m_stoppedDelegate && _SinkHelper.m_stoppedDelegate.Equals(handler))
+                        if (null != helper.m_stoppedDelegate && helper.m_stoppedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // count was read before RemoveAt, so 1 means the list is now empty.
                             // The connection point is released, and the next add runs Init again.

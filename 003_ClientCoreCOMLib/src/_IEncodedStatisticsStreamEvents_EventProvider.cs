@@ -87,7 +87,7 @@ namespace ClientCoreCOMLib
 
                             // Only the first matching sink is dropped per remove; a delegate that
                             // was never added leaves everything unchanged.
-                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value) == true)
+                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

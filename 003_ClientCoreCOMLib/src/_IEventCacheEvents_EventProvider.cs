@@ -30,7 +30,7 @@ namespace ClientCoreCOMLib
 
         public void add_response(_IEventCacheEvents_responseEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper = null;
+            _IEventCacheEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             // Add and remove for all three events lock this instance, so the shared list and the
             // connection point change together.
@@ -41,13 +41,13 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IEventCacheEvents_SinkHelper();
+                helper = new _IEventCacheEvents_SinkHelper();
                 // Each handler gets its own sink and cookie, and only the delegate field for its
                 // own event is set. If Advise throws, the sink is not added to the list.
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_responseDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_responseDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -57,7 +57,7 @@ namespace ClientCoreCOMLib
 
         public void remove_response(_IEventCacheEvents_responseEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper;
+            _IEventCacheEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -68,15 +68,15 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // The non-null check skips sinks that were created for the other two
                         // events. Only the first match is removed, so a handler added twice needs
                         // two removals. If nothing matches, or the list is null, nothing changes.
-                        if (null != _SinkHelper.m_responseDelegate && _SinkHelper.m_responseDelegate.Equals(handler))
+                        if (null != helper.m_responseDelegate && helper.m_responseDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // count includes sinks for all three events. For example, with one
                             // response sink and two eventsReceived sinks, count is 3, so removing
@@ -102,7 +102,7 @@ namespace ClientCoreCOMLib
 
         public void add_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper = null;
+            _IEventCacheEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             System.Threading.Monitor.Enter(this);
             try
@@ -111,11 +111,11 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IEventCacheEvents_SinkHelper();
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_eventsReceivedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                helper = new _IEventCacheEvents_SinkHelper();
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_eventsReceivedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -125,7 +125,7 @@ namespace ClientCoreCOMLib
 
         public void remove_eventsReceived(_IEventCacheEvents_eventsReceivedEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper;
+            _IEventCacheEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -136,14 +136,14 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // Uses the same matching rule as remove_response. Sinks for response and
                         // eventsUpdated have a null delegate here and are skipped.
-                        if (null != _SinkHelper.m_eventsReceivedDelegate && _SinkHelper.m_eventsReceivedDelegate.Equals(handler))
+                        if (null != helper.m_eventsReceivedDelegate && helper.m_eventsReceivedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // The connection point is released only when no sink for any of the
                             // three events remains.
@@ -167,7 +167,7 @@ namespace ClientCoreCOMLib
 
         public void add_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper = null;
+            _IEventCacheEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             System.Threading.Monitor.Enter(this);
             try
@@ -176,11 +176,11 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IEventCacheEvents_SinkHelper();
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_eventsUpdatedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                helper = new _IEventCacheEvents_SinkHelper();
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_eventsUpdatedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -190,7 +190,7 @@ namespace ClientCoreCOMLib
 
         public void remove_eventsUpdated(_IEventCacheEvents_eventsUpdatedEventHandler handler)
         {
-            _IEventCacheEvents_SinkHelper _SinkHelper;
+            _IEventCacheEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -201,14 +201,14 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IEventCacheEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // Uses the same matching rule as remove_response. Only sinks created by
                         // add_eventsUpdated match.
-                        if (null != _SinkHelper.m_eventsUpdatedDelegate && _SinkHelper.m_eventsUpdatedDelegate.Equals(handler))
+                        if (null != helper.m_eventsUpdatedDelegate && helper.m_eventsUpdatedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // count was read before RemoveAt and covers every event, so 1 means
                             // the shared list is now empty.

@@ -29,13 +29,13 @@ namespace ClientCoreCOMLib
         public int m_dwCookie;
 
         /// <summary>
-        /// The cache, code and collection are passed to the handler unchanged.
+        /// The cache, requestID and collection are passed to the handler unchanged.
         /// </summary>
-        public void response(EventCache cache, int code, IEventCollection events)
+        public void response(EventCache cache, int requestID, IEventCollection events)
         {
             if (this.m_responseDelegate != null)
             {
-                this.m_responseDelegate(cache, code, events);
+                this.m_responseDelegate(cache, requestID, events);
                 return;
             }
         }

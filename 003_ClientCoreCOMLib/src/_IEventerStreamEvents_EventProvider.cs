@@ -29,7 +29,7 @@ namespace ClientCoreCOMLib
 
         public void add_eventsReceived(_IEventerStreamEvents_eventsReceivedEventHandler handler)
         {
-            _IEventerStreamEvents_SinkHelper _SinkHelper = null;
+            _IEventerStreamEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             // Add and remove both lock this instance, so the sink list and the connection point
             // change together.
@@ -40,13 +40,13 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IEventerStreamEvents_SinkHelper();
+                helper = new _IEventerStreamEvents_SinkHelper();
                 // Each handler gets its own sink and cookie. If Advise throws, the sink is not
                 // added to the list.
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_eventsReceivedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_eventsReceivedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -56,7 +56,7 @@ namespace ClientCoreCOMLib
 
         public void remove_eventsReceived(_IEventerStreamEvents_eventsReceivedEventHandler handler)
         {
-            _IEventerStreamEvents_SinkHelper _SinkHelper;
+            _IEventerStreamEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -67,14 +67,14 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IEventerStreamEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IEventerStreamEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // Only the first matching sink is removed, so a handler added twice needs
                         // two removals. If nothing matches, or the list is null, nothing changes.
-                        if (null != _SinkHelper.m_eventsReceivedDelegate && _SinkHelper.m_eventsReceivedDelegate.Equals(handler))
+                        if (null != helper.m_eventsReceivedDelegate && helper.m_eventsReceivedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // count was read before RemoveAt, so a value of 1 means the list is
                             // now empty. The connection point is then released, and the next add

@@ -13,12 +13,12 @@ namespace ClientCoreCOMLib
         
         public int m_dwCookie;
         
-        public void eventsReceived(IStream_ param0, IEventCollection param1)
+        public void eventsReceived(IStream_ sender, IEventCollection events)
         {
             // Batches delivered while no handler is set are dropped without error.
             if ((this.m_eventsReceivedDelegate != null))
             {
-                this.m_eventsReceivedDelegate(param0, param1);
+                this.m_eventsReceivedDelegate(sender, events);
             }
         }
         

@@ -12,12 +12,12 @@ namespace ClientCoreCOMLib
         
         public int m_dwCookie;
         
-        public void frameReceived(IStream_ param0, IGPSFrame param1)
+        public void frameReceived(IStream_ sender, IGPSFrame frame)
         {
             // Frames arriving before a handler is attached, or after it is cleared, are discarded.
             if ((this.m_frameReceivedDelegate != null))
             {
-                this.m_frameReceivedDelegate(param0, param1);
+                this.m_frameReceivedDelegate(sender, frame);
             }
         }
         

@@ -85,7 +85,7 @@ namespace ClientCoreCOMLib
 
                             // Sinks created for removed leave this delegate null, so they are
                             // skipped here.
-                            if (helper.m_addedDelegate != null && helper.m_addedDelegate.Equals(value) == true)
+                            if (helper.m_addedDelegate != null && helper.m_addedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -154,7 +154,7 @@ namespace ClientCoreCOMLib
 
                             // Sinks created for added leave this delegate null and never match
                             // here.
-                            if (helper.m_removedDelegate != null && helper.m_removedDelegate.Equals(value) == true)
+                            if (helper.m_removedDelegate != null && helper.m_removedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -23,13 +23,13 @@ namespace ClientCoreCOMLib
         public int m_dwCookie;
 
         /// <summary>
-        /// Stream, frame and flag reach the handler unchanged.
+        /// Stream, frame and decodeOnly reach the handler unchanged.
         /// </summary>
-        public void frameReceived(IMicrophoneStream stream, AudioFrame frame, bool flag)
+        public void frameReceived(IMicrophoneStream stream, AudioFrame frame, bool decodeOnly)
         {
             if (this.m_frameReceivedDelegate != null)
             {
-                this.m_frameReceivedDelegate(stream, frame, flag);
+                this.m_frameReceivedDelegate(stream, frame, decodeOnly);
                 return;
             }
         }

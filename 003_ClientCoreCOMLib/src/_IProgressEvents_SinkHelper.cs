@@ -13,13 +13,13 @@ namespace ClientCoreCOMLib
         
         public int m_dwCookie;
         
-        public void progress(object param0, System.DateTime param1, long param2, int param3)
+        public void progress(object sender, System.DateTime time, long bytesTransferred, int percentage)
         {
             // With no handler attached, a progress notification is dropped silently instead of
             // failing.
             if ((this.m_progressDelegate != null))
             {
-                this.m_progressDelegate(param0, param1, param2, param3);
+                this.m_progressDelegate(sender, time, bytesTransferred, percentage);
             }
         }
         

@@ -86,7 +86,7 @@ namespace ClientCoreCOMLib
 
                             // The loop stops at the first match, so one remove undoes exactly one
                             // add.
-                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value) == true)
+                            if (helper.m_receivedDelegate != null && helper.m_receivedDelegate.Equals(value))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -27,7 +27,7 @@ namespace ClientCoreCOMLib
 
         public void add_failed(_IStreamCollectorEvents_failedEventHandler handler)
         {
-            _IStreamCollectorEvents_SinkHelper _SinkHelper = null;
+            _IStreamCollectorEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             // Add and remove for both events lock this instance, so the shared list and the
             // connection point change together.
@@ -38,13 +38,13 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IStreamCollectorEvents_SinkHelper();
+                helper = new _IStreamCollectorEvents_SinkHelper();
                 // Each handler gets its own sink and cookie, and only the delegate field for its
                 // own event is set. If Advise throws, the sink is not added to the list.
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_failedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_failedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -54,7 +54,7 @@ namespace ClientCoreCOMLib
 
         public void remove_failed(_IStreamCollectorEvents_failedEventHandler handler)
         {
-            _IStreamCollectorEvents_SinkHelper _SinkHelper;
+            _IStreamCollectorEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -65,15 +65,15 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // The non-null check skips sinks that were created by add_stopped. Only
                         // the first match is removed, so a handler added twice needs two removals.
                         // If nothing matches, or the list is null, nothing changes.
-                        if (null != _SinkHelper.m_failedDelegate && _SinkHelper.m_failedDelegate.Equals(handler))
+                        if (null != helper.m_failedDelegate && helper.m_failedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // count includes sinks for both events. For example, with one failed
                             // sink and one stopped sink, count is 2, so removing the failed
@@ -98,7 +98,7 @@ namespace ClientCoreCOMLib
 
         public void add_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
         {
-            _IStreamCollectorEvents_SinkHelper _SinkHelper = null;
+            _IStreamCollectorEvents_SinkHelper helper = null;
             int adviseCookie = 0;
             System.Threading.Monitor.Enter(this);
             try
@@ -107,11 +107,11 @@ namespace ClientCoreCOMLib
                 {
                     Init();
                 }
-                _SinkHelper = new _IStreamCollectorEvents_SinkHelper();
-                m_ConnectionPoint.Advise(_SinkHelper, out adviseCookie);
-                _SinkHelper.m_dwCookie = adviseCookie;
-                _SinkHelper.m_stoppedDelegate = handler;
-                m_aEventSinkHelpers.Add(_SinkHelper);
+                helper = new _IStreamCollectorEvents_SinkHelper();
+                m_ConnectionPoint.Advise(helper, out adviseCookie);
+                helper.m_dwCookie = adviseCookie;
+                helper.m_stoppedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -121,7 +121,7 @@ namespace ClientCoreCOMLib
 
         public void remove_stopped(_IStreamCollectorEvents_stoppedEventHandler handler)
         {
-            _IStreamCollectorEvents_SinkHelper _SinkHelper;
+            _IStreamCollectorEvents_SinkHelper helper;
 
             System.Threading.Monitor.Enter(this);
             try
@@ -132,14 +132,14 @@ namespace ClientCoreCOMLib
 
                     for (int i = 0; i < count; i++)
                     {
-                        _SinkHelper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        helper = (_IStreamCollectorEvents_SinkHelper)m_aEventSinkHelpers[i];
 
                         // Uses the same matching rule as remove_failed. Sinks created by
                         // add_failed have a null stopped delegate and are skipped.
-                        if (null != _SinkHelper.m_stoppedDelegate && _SinkHelper.m_stoppedDelegate.Equals(handler))
+                        if (null != helper.m_stoppedDelegate && helper.m_stoppedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                             // The connection point is released only when no failed or stopped sink
                             // remains. The next add for either event then runs Init again.
