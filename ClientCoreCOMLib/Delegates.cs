@@ -68,4 +68,16 @@ namespace ClientCoreCOMLib
 
     [ComVisible(false)]
     public delegate void _IStreamCollectorEvents_stoppedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IStreamCollector sender);
+
+    // Define delegates corresponding to the _IDisplayResponseEvents interface's methods.
+    [ComVisible(false)]
+    public delegate void _IDisplayResponseEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] ErrorCode error, [In, MarshalAs(UnmanagedType.Interface)] EmailMessage message);
+
+    // Define delegates corresponding to the _IEncodedStatisticsStreamEvents interface's methods.
+    [ComVisible(false)]
+    public delegate void _IEncodedStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] EncodedStatistics stats);
+
+    // Define delegates corresponding to the _IReadableStatisticsStreamEvents interface's methods.
+    [ComVisible(false)]
+    public delegate void _IReadableStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.BStr)] string stats);
 }

@@ -1,14 +1,8 @@
 namespace ClientCoreCOMLib
 {
-
     using System;
     using System.Runtime.InteropServices;
     using System.Diagnostics.CodeAnalysis;
-
-
-    // Define delegates corresponding to the _IDisplayResponseEvents interface's methods.
-    [ComVisible(false)]
-    public delegate void _IDisplayResponseEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] ErrorCode error, [In, MarshalAs(UnmanagedType.Interface)] EmailMessage message);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IDisplayResponseEvents_EventProvider : _IDisplayResponseEvents_Event, IDisposable

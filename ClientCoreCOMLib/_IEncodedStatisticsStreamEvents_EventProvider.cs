@@ -1,14 +1,8 @@
 namespace ClientCoreCOMLib
 {
-
     using System;
     using System.Runtime.InteropServices;
     using System.Diagnostics.CodeAnalysis;
-
-
-    // Define delegates corresponding to the _IEncodedStatisticsStreamEvents interface's methods.
-    [ComVisible(false)]
-    public delegate void _IEncodedStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.Interface)] EncodedStatistics stats);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IEncodedStatisticsStreamEvents_EventProvider : _IEncodedStatisticsStreamEvents_Event, IDisposable

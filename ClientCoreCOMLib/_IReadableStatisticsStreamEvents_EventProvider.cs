@@ -1,14 +1,8 @@
 namespace ClientCoreCOMLib
 {
-
     using System;
     using System.Runtime.InteropServices;
     using System.Diagnostics.CodeAnalysis;
-
-
-    // Define delegates corresponding to the _IReadableStatisticsStreamEvents interface's methods.
-    [ComVisible(false)]
-    public delegate void _IReadableStatisticsStreamEvents_receivedEventHandler([In, MarshalAs(UnmanagedType.Interface)] server sender, [In, MarshalAs(UnmanagedType.BStr)] string stats);
 
     [SuppressMessageAttribute("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable")]
     internal sealed partial class _IReadableStatisticsStreamEvents_EventProvider : _IReadableStatisticsStreamEvents_Event, IDisposable
