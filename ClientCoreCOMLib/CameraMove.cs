@@ -1,7 +1,7 @@
 namespace ClientCoreCOMLib
 {
     /// <summary>
-    /// Diagonals start at 12, leaving 5 to 11 to the zoom and focus commands.
+    /// Diagonals start at 12; the zoom and focus commands take 5 to 9.
     /// </summary>
     public enum CameraMove
     {

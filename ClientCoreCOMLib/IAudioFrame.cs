@@ -5,7 +5,8 @@ namespace ClientCoreCOMLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// This inherits from IFrame, so its DispIds 3 to 5 must not clash with those of IFrame.
+    /// This inherits from IFrame and lists IFrame's getRaw and getPayload first, with IFrame's
+    /// DispIds 4 and 5; getPCM adds DispId 3.
     /// </summary>
     [ComImport, Guid("89E11A82-C8E1-4C98-92B5-D4D1E935536F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IAudioFrame : IFrame

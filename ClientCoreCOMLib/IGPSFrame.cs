@@ -41,8 +41,7 @@ namespace ClientCoreCOMLib {
         }
         
         /// <summary>
-        /// This member hides a member of the same name in IFrame, which is why warning 0108 is
-        /// suppressed. The new DISPID 10 is the one used when the call goes through this interface.
+        /// The DISPID 10 is the one used when the call goes through this interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
 #pragma warning disable 0108

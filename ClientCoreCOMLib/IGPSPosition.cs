@@ -27,7 +27,6 @@ namespace ClientCoreCOMLib {
         }
         
         /// <summary>
-        /// Warning 0108 is suppressed because the property is named the same as the ISpeed type.
         /// The DISPID must stay 4.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4)]

@@ -5,8 +5,7 @@ namespace ClientCoreCOMLib {
     
     
     /// <summary>
-    /// Adds lifecycle methods with DispIds from 800 on, likely to avoid clashing with IStream_
-    /// members.
+    /// Repeats IStream_'s lifecycle methods with the same DispIds, from 800 on.
     /// </summary>
     [Guid("A1C37D5A-0EED-4006-B246-D289942F6DB3")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]

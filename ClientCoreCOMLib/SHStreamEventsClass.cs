@@ -1,6 +1,6 @@
 namespace ClientCoreCOMLib {
   /// <summary>
-  /// Same sink pattern. Note the event interface name carries a trailing underscore, and the string
+  /// Same sink pattern. Note the underscore after IStream in the event interface name; the string
   /// must match the type library name exactly.
   /// </summary>
   [System.Runtime.InteropServices.ComImportAttribute()]

@@ -14,9 +14,8 @@ namespace ClientCoreCOMLib
     public class StoredCameraStreamClass : IStoredCameraStream, StoredCameraStream, _ICameraStreamEvents_Event, IStoredStream, ICameraStream, IPlaybackControl, ISignature, IProgress, IStreamStatistics, IEmbeddedText, ITag, _IProgressEvents_Event, _IStream_Events_Event
     {
         /// <summary>
-        /// DispIds 800, 801 and 807 equal the hex values 0x320, 0x321 and 0x327 used by the other
-        /// stream classes, so stop, close and finalize share one dispatch layout across all stored
-        /// streams.
+        /// DispIds 800, 801 and 807 are the ones the other stream classes use, so stop, close and
+        /// finalize share one dispatch layout across all stored streams.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(800)]
         public virtual extern void stop();
