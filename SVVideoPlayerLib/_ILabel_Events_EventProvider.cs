@@ -611,5 +611,27 @@ namespace SVVideoPlayerLib
             System.GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _ILabel_Events_EventProvider
+    {
+        /// <summary>
+        /// The teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ILabel_Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
 }
 #pragma warning restore 1591

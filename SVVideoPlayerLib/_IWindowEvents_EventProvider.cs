@@ -598,4 +598,98 @@ namespace SVVideoPlayerLib {
             System.GC.SuppressFinalize(this);
         }
     }
+
+    internal sealed partial class _IWindowEvents_EventProvider
+    {
+        /// <summary>
+        /// The teardown that Dispose reaches: under the provider's lock, unadvises every helper's
+        /// cookie and releases the connection point.
+        /// </summary>
+        ~_IWindowEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IWindowEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+
+        event _IWindowEvents_clickedEventHandler _IWindowEvents_Event.clicked
+        {
+            add { add_clicked(value); }
+            remove { remove_clicked(value); }
+        }
+
+        event _IWindowEvents_dblClickedEventHandler _IWindowEvents_Event.dblClicked
+        {
+            add { add_dblClicked(value); }
+            remove { remove_dblClicked(value); }
+        }
+
+        event _IWindowEvents_mouseDownEventHandler _IWindowEvents_Event.mouseDown
+        {
+            add { add_mouseDown(value); }
+            remove { remove_mouseDown(value); }
+        }
+
+        event _IWindowEvents_mouseUpEventHandler _IWindowEvents_Event.mouseUp
+        {
+            add { add_mouseUp(value); }
+            remove { remove_mouseUp(value); }
+        }
+
+        event _IWindowEvents_mouseMoveEventHandler _IWindowEvents_Event.mouseMove
+        {
+            add { add_mouseMove(value); }
+            remove { remove_mouseMove(value); }
+        }
+
+        event _IWindowEvents_keyDownEventHandler _IWindowEvents_Event.keyDown
+        {
+            add { add_keyDown(value); }
+            remove { remove_keyDown(value); }
+        }
+
+        event _IWindowEvents_keyUpEventHandler _IWindowEvents_Event.keyUp
+        {
+            add { add_keyUp(value); }
+            remove { remove_keyUp(value); }
+        }
+
+        event _IWindowEvents_dragEnterEventHandler _IWindowEvents_Event.dragEnter
+        {
+            add { add_dragEnter(value); }
+            remove { remove_dragEnter(value); }
+        }
+
+        event _IWindowEvents_dragLeaveEventHandler _IWindowEvents_Event.dragLeave
+        {
+            add { add_dragLeave(value); }
+            remove { remove_dragLeave(value); }
+        }
+
+        event _IWindowEvents_dragOverEventHandler _IWindowEvents_Event.dragOver
+        {
+            add { add_dragOver(value); }
+            remove { remove_dragOver(value); }
+        }
+
+        event _IWindowEvents_droppedEventHandler _IWindowEvents_Event.dropped
+        {
+            add { add_dropped(value); }
+            remove { remove_dropped(value); }
+        }
+    }
 }
